@@ -1,0 +1,49 @@
+using System;
+using System.Linq;
+using Xamarin.Forms;
+
+namespace AlviVio.Common
+{
+    public class ControlHelper
+    {
+        public static Label GetLabel(string text, string colorCode, int fontSize = 20, FontAttributes fontAttributes = FontAttributes.None, string classID = null)
+        {
+            Label label = new Label() { Text = text, TextColor = Color.FromHex(colorCode), FontSize = fontSize, HorizontalTextAlignment = TextAlignment.Center, ClassId = classID };
+            label.FontAttributes = fontAttributes;
+            return label;
+        }
+
+        /// <summary>
+        /// Timer function to update Contest's End Timer
+        /// </summary>
+        /// <param name="contestContainer"></param>
+        public static void SetContestTimer(StackLayout contestContainer)
+        {
+            Device.StartTimer(TimeSpan.FromSeconds(0.01666666753590107), () =>
+            {
+                foreach (View element in contestContainer.Children)
+                {
+                    if (element.GetType() == typeof(Frame))
+                    {
+                        // Get container element
+                        Frame frame = (Frame)element;
+                        if (frame != null && !string.IsNullOrWhiteSpace(frame.ClassId))
+                        {
+                            // Get class id ~ end time value
+                            string valueString = frame.ClassId;
+                            DateTime endDate = string.IsNullOrWhiteSpace(valueString) ? DateTime.MinValue : Convert.ToDateTime(valueString);
+                            if (endDate != DateTime.MinValue)
+                            {
+                                // Get Time Control from Contest Information
+                                View timeControl = ((StackLayout)frame.Content).Children.Where(ctl => ctl.ClassId == "1").FirstOrDefault();
+                                if (timeControl != null && timeControl.GetType() == typeof(Label))
+                                    ((Label)timeControl).Text = Helper.GetRemainingTime(endDate, DateTime.UtcNow);
+                            }
+                        }
+                    }
+                }
+                return true;
+            });
+        }
+    }
+}

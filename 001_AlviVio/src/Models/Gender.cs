@@ -1,0 +1,11 @@
+namespace AlviVio.Models
+{
+    /// <summary>
+    /// Display text paired with the integer value it stands for.
+    /// </summary>
+    public class Gender
+    {
+        public string Text { get; set; }
+        public int Value { get; set; }
+    }
+}
