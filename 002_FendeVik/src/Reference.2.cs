@@ -110,7 +110,7 @@ namespace FendeVik {
         private string VerificationTermField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private FendeVik.ContestTypes ContestTypeField;
+        private int ContestTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string PriceText2Field;
@@ -551,7 +551,7 @@ namespace FendeVik {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public FendeVik.ContestTypes ContestType {
+        public int ContestType {
             get {
                 return this.ContestTypeField;
             }
