@@ -1,5 +1,4 @@
 using AlviVio.Common;
-using AlviVio.Data;
 using AlviVio.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

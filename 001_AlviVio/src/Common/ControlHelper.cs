@@ -6,7 +6,7 @@ namespace AlviVio.Common
 {
     public class ControlHelper
     {
-        public static Label GetLabel(string text, string colorCode, int fontSize = 20, FontAttributes fontAttributes = FontAttributes.None, string classID = null)
+        public static Label GetLabel(string text, string colorCode = "#363636", int fontSize = 20, FontAttributes fontAttributes = FontAttributes.None, string classID = null)
         {
             Label label = new Label() { Text = text, TextColor = Color.FromHex(colorCode), FontSize = fontSize, HorizontalTextAlignment = TextAlignment.Center, ClassId = classID };
             label.FontAttributes = fontAttributes;

@@ -21,6 +21,12 @@ namespace AlviVio.Models
         ChooseLanguage = 14,
         MoreApps = 15,
         RateUs = 16,
-        Share = 17
+        Share = 17,
+
+        // Other names the menu code uses for the entries above.
+        Login = LoginPage,
+        LoginRegister = LoginPage,
+        CheckVoteBalance = VoteBalance,
+        ReferAndEarn = AddCouponCode
     }
 }

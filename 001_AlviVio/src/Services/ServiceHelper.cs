@@ -8,14 +8,15 @@ namespace AlviVio.Services
     {
         public struct ServiceURL
         {
-            public const string ContestService = "https://services.vote-platform.example/Service/ContestService.svc";
-            public const string UserAccount = "https://services.vote-platform.example/Service/UserAccount.svc";
-            public const string ContestLogService = "https://services.vote-platform.example/Service/ContestLogService.svc";
-            public const string ContestFileService = "https://services.vote-platform.example/Service/ContestFileService.svc";
-            public const string EmailService = "https://services.vote-platform.example/Service/EmailService.svc";
-            public const string ContestGameService = "https://services.vote-platform.example/Service/ContestGameService.svc";
-            public const string ContestFrameWorkService = "https://services.vote-platform.example/Service/ContestFrameWorkService.svc";
-            public const string ContestNotificationService = "https://services.vote-platform.example/Service/ContestNotificationService.svc";
+            private static readonly string Host = Environment.GetEnvironmentVariable("ALVIVIO_SERVICE_HOST") ?? "https://services.vote-platform.example";
+            public static readonly string ContestService = Host + "/Service/ContestService.svc";
+            public static readonly string UserAccount = Host + "/Service/UserAccount.svc";
+            public static readonly string ContestLogService = Host + "/Service/ContestLogService.svc";
+            public static readonly string ContestFileService = Host + "/Service/ContestFileService.svc";
+            public static readonly string EmailService = Host + "/Service/EmailService.svc";
+            public static readonly string ContestGameService = Host + "/Service/ContestGameService.svc";
+            public static readonly string ContestFrameWorkService = Host + "/Service/ContestFrameWorkService.svc";
+            public static readonly string ContestNotificationService = Host + "/Service/ContestNotificationService.svc";
         }
 
         /// <summary>

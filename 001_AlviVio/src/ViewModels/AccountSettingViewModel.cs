@@ -1,5 +1,4 @@
 using AlviVio.Common;
-using AlviVio.Converter;
 using AlviVio.Enum;
 using AlviVio.Models;
 using AlviVio.Services;

@@ -17,15 +17,8 @@ using static AlviVio.Services.UserAccountAsync;
 using static AlviVio.Common.ExceptionHelper;
 using FFImageLoading;
 using AlviVio.Models;
-using AlviVio.Views.Participant;
-using AlviVio.Views.MyAccount;
 using AlviVio.Services;
-using AlviVio.Converter;
-using AlviVio.Controls;
 using Newtonsoft.Json;
-using AlviVio.Views.Basic;
-using AlviVio.Common.Models;
-using AlviVio.Views.Participation;
 using AlviVio.Views.Contest;
 using Xamarin.Essentials;
 

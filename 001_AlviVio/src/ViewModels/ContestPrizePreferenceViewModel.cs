@@ -12,8 +12,6 @@ using static AlviVio.Services.ContestServiceAsync;
 using static AlviVio.Services.UserAccountAsync;
 using AlviVio.ViewModels;
 using System;
-using AlviVio.Common.Models;
-using AlviVio.Views.Basic;
 using static AlviVio.Common.ExceptionHelper;
 using System.ServiceModel;
 

@@ -1,6 +1,5 @@
 using FFImageLoading;
 using AlviVio.Common;
-using AlviVio.Controls;
 using AlviVio.Models;
 using AlviVio.Services;
 using AlviVio.Views.Contest;

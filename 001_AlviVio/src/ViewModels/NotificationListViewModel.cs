@@ -3,7 +3,6 @@ using AlviVio.Common;
 using AlviVio.Models;
 using AlviVio.Services;
 using AlviVio.Views.Contest;
-using AlviVio.Views.Home;
 using AlviVio.Views.User;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -34,6 +34,8 @@ namespace AlviVio.ViewModels
         /// </summary>
         public FendeVik.ParticipantDTO ParticipantData { get; set; }
 
+        public string BackgroundColor { get; } = "#f7f7f7";
+
         public System.Collections.Generic.List<ParticipantRankModel> CompetitorList
         {
             get

@@ -21,6 +21,8 @@ namespace AlviVio.ViewModels
 
         public int ListCount { get; set; }
 
+        public bool IsParticipantList { get; } = true;
+
         public INavigation Navigation { get; set; }
 
         private bool isBusy;

@@ -359,7 +359,7 @@ namespace AlviVio.Views
                 {
                     if (contestDTOs != null)
                     {
-                        var contestPKIDLst = new List<ContestCurrencyPrizeDTO>();
+                        var contestPKIDLst = contestDTOs.Select(contestDTO => new ContestCurrencyPrizeDTO { ContestID = contestDTO.PKID }).ToList();
 
                         contestPrizeDTOs = await ContestServiceAsync.GetContestPrizeForAllContests(contestPKIDLst.ToArray());
                     }
@@ -382,7 +382,7 @@ namespace AlviVio.Views
                 };
                 this.contestContainer.Children.Add(headeritem);
 
-                foreach (var Frmitem in contestList.GetContestList(contestDTOs, contestPrizeDTOList:null, Navigation, dtUtcNow))
+                foreach (var Frmitem in contestList.GetContestList(contestDTOs, contestPrizeDTOs: contestPrizeDTOs, Navigation, dtUtcNow))
                 {
                     this.contestContainer.Children.Add(Frmitem);
                 }
@@ -394,7 +394,7 @@ namespace AlviVio.Views
                     };
                     this.contestContainer.Children.Add(upcomingResultsHeader);
 
-                    foreach (var Frmitem in contestList.GetContestList(upcomingContestDTOs, contestPrizeDTOList: null, Navigation, dtUtcNow))
+                    foreach (var Frmitem in contestList.GetContestList(upcomingContestDTOs, contestPrizeDTOs: contestPrizeDTOs, Navigation, dtUtcNow))
                     {
                         this.contestContainer.Children.Add(Frmitem);
                     }

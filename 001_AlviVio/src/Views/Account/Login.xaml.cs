@@ -93,7 +93,7 @@ namespace AlviVio.Views.Account
                     }
                     if (navigationPage == null)
                     {
-                        navigationPage = new global::AlviVio.HomePage();
+                        navigationPage = new global::AlviVio.Views.HomePage();
                     }
                     MainPage mainPage = new MainPage();
                     Xamarin.Forms.Application.Current.MainPage = mainPage;
@@ -179,7 +179,7 @@ namespace AlviVio.Views.Account
                     }
                     if (navigationPage == null)
                     {
-                        navigationPage = new global::AlviVio.HomePage();
+                        navigationPage = new global::AlviVio.Views.HomePage();
                     }
                     MainPage mainPage = new MainPage();
                     Xamarin.Forms.Application.Current.MainPage = mainPage;

@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using AlviVio.Common;
-using AlviVio.Views.MyAccount;	
 using FendeVik;
 using static AlviVio.ValueStore.ValueData;
 using static AlviVio.Common.AccountHelper;

@@ -8,6 +8,15 @@ namespace AlviVio.Views.Contest
 {
     public partial class Participant : ContentPage
     {
+        private ToolbarItem adButton, shareButton;
+        private StackLayout formContainer, voteContainer;
+        private AdBannerView adPageTop, adPageMiddle, adPageBottom;
+        private Button enteredByButton, voteHistoryButtom, certificateButton, contestResultButton, refreshButton, voteButton,
+            RankButton, VoteReportButton, ParticipateNowButton, viewPrizeListButton, seeOngoingContestsButton;
+        private Frame voteButtonFrame;
+        private Label voteStartTimeLeft;
+        private ActivityIndicator voteLoading, loadingCircle;
+
         /// <summary>
         /// Builds the whole page in code; every named control is created first so event handlers
         /// and bindings below can reference them before layout assembly.

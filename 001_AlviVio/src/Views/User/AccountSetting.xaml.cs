@@ -1,5 +1,4 @@
 using AlviVio.Common;
-using AlviVio.Common.Contants;
 using AlviVio.Common.Enum;
 using AlviVio.Enum;
 using AlviVio.Models;

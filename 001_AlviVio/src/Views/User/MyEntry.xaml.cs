@@ -3,6 +3,7 @@ using AlviVio.Common;
 using AlviVio.Views.Contest;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using AlviVio.CustomPages;

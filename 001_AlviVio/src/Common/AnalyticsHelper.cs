@@ -1,0 +1,9 @@
+namespace AlviVio.Common
+{
+    /// <summary>
+    /// Imported with using static; no member is used yet.
+    /// </summary>
+    public static class AnalyticsHelper
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using FendeVik;
+using Xamarin.Forms;
+
+namespace AlviVio.Common
+{
+    /// <summary>
+    /// Extension-style call forms of static helper methods; each forwards unchanged.
+    /// </summary>
+    public static class HelperExtensions
+    {
+        public static void LogException(this Exception exception) => ExceptionHelper.LogException(exception);
+
+        public static string GetMaskedString(this int intValue, int intMask) => Helper.GetMaskedString(intValue, intMask);
+
+        public static string TextCapitalize(this string text) => Helper.TextCapitalize(text);
+
+        public static int DownloadCertificateRemainingVoteCount(this ParticipantDTO participantDTO, int certificateVoteThreshold) => Helper.DownloadCertificateRemainingVoteCount(participantDTO, certificateVoteThreshold);
+
+        public static string GetContestPrizeText(this ContestPrizeDTO contestPrizeDTO, int prizeAmount = 0) => Helper.GetContestPrizeText(contestPrizeDTO, prizeAmount);
+
+        public static string GetContestPrizePreference(this ContestCountryDTO contestCountryDTO) => Helper.GetContestPrizePreference(contestCountryDTO);
+
+        public static string GetParticipantImagePath(this ParticipantDTO participantDTO, int width, int height) => ImageHelper.GetParticipantImagePath(participantDTO, width, height);
+
+        public static void SetContestTimer(this StackLayout contestContainer) => ControlHelper.SetContestTimer(contestContainer);
+    }
+}
