@@ -437,6 +437,8 @@ namespace FendeVik {
         
         private string MultiLangDataVersionField;
         
+        private bool IsUnderMaintenanceField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsAppUpgradeRequired {
             get {
@@ -484,6 +486,16 @@ namespace FendeVik {
             }
             set {
                 this.MultiLangDataVersionField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsUnderMaintenance {
+            get {
+                return this.IsUnderMaintenanceField;
+            }
+            set {
+                this.IsUnderMaintenanceField = value;
             }
         }
     }

@@ -8,7 +8,7 @@ namespace AlviVio.CustomControls
     /// </summary>
     public class AdBannerView : View
     {
-        public enum Sizes { Standardbanner, LargeBanner, MediumRectangle, FullBanner, Leaderboard, SmartBannerPortrait }
+        public enum Sizes { Standardbanner, MediumRectangle, SmartBannerPortrait }
 
         public static readonly BindableProperty SizeProperty
             = BindableProperty.Create("Size", typeof(Sizes), typeof(AdBannerView), Sizes.Standardbanner);

@@ -56,7 +56,7 @@ namespace AlviVio.Views
         {
             base.OnAppearing();
             bool isUpdateRequired = false;
-            bool isMaintenance = true;
+            bool isMaintenance = false;
             try
             {
                 this.topMenuContainer.Content = this.AddTopMenu();
@@ -84,6 +84,7 @@ namespace AlviVio.Views
                 if (appVersionDTO != null)
                 {
                     isUpdateRequired = appVersionDTO.IsAppUpgradeRequired;
+                    isMaintenance = appVersionDTO.IsUnderMaintenance;
 
                     // Removing the stored entry and clearing the in-memory copy together makes the
                     // next read of ResourceData come back empty, which sends the app to
