@@ -139,7 +139,7 @@ namespace Host
         public string GetMD5Hash(string input) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(input))).ToLowerInvariant();
         public Color GetNamedColor(string name) => Color.Default;
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => http.GetStreamAsync(uri, cancellationToken);
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("no isolated storage on this host");
+        public IIsolatedStorageFile GetUserStoreForApplication() => new AppStorage();
         public void OpenUriAction(Uri uri) => Screen.Say("(open " + uri + ")");
         public void QuitApplication() => Device.Close();
 
@@ -191,6 +191,23 @@ namespace Host
                 }
             }), null, Timeout.Infinite, Timeout.Infinite);
             timer.Change(interval, Timeout.InfiniteTimeSpan);
+        }
+    }
+
+    /// <summary>The app's private storage (Forms caches downloaded images there): a folder under the temp directory.</summary>
+    class AppStorage : IIsolatedStorageFile
+    {
+        static readonly string root = Path.Combine(Path.GetTempPath(), "host-app-storage");
+        static string Full(string path) => Path.Combine(root, path.TrimStart('/', '\\'));
+        public Task CreateDirectoryAsync(string path) { Directory.CreateDirectory(Full(path)); return Task.CompletedTask; }
+        public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+        public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(System.IO.File.Exists(Full(path)));
+        public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(new DateTimeOffset(System.IO.File.GetLastWriteTimeUtc(Full(path))));
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => OpenFileAsync(path, mode, access, FileShare.Read);
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Full(path)));
+            return Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
         }
     }
 
