@@ -36,12 +36,15 @@ namespace Tests
             {
                 if (Application.Current != null) AccountHelper.LogOutUser();
                 CacheHelper.NotificationCount = null;
+                AlviVioResource.ResourceDataCache = null; AlviVioResource.MultiLangTranslationDataCache = null; // a fresh install: no texts in memory either
             });
             Host.Device.Properties.Clear();
             await Screen.StartAsync(() => new AlviVio.App());
             if (!(await Loop.Run(() => Screen.CurrentPage)).GetType().Name.Contains("HomePage"))
             {
                 Dialogs.Answers.Enqueue("English");
+                // The sheet may already be up (shown before the answer was queued).
+                if (Dialogs.Current is Dialog sheet && Dialogs.Answers.TryDequeue(out string english)) sheet.Answer(english);
                 await Screen.WaitForPageAsync<AlviVio.Views.HomePage>(TimeSpan.FromSeconds(30));
             }
             if (userID != null)

@@ -29,8 +29,8 @@ namespace Host
         /// <summary>The store behind Application.Current.Properties (file-backed when a file is named).</summary>
         public static PropertyStore Properties { get; private set; }
 
-        /// <summary>Set when the app asked to close (IAppService.CloseApp, Application.Quit).</summary>
-        public static bool Closed { get; private set; }
+        /// <summary>Set when the app asked to close (IAppService.CloseApp, Application.Quit); the next start clears it.</summary>
+        public static bool Closed { get; internal set; }
         public static event Action Closing;
 
         /// <summary>propertiesFile: where Application.Properties persist between runs (default: env
@@ -42,6 +42,7 @@ namespace Host
                 if (initialized) return;
                 initialized = true;
                 Loop.Start();
+                HttpClient.DefaultProxy = new Network(HttpClient.DefaultProxy);
                 XDevice.PlatformServices = new HostPlatformServices();
                 XDevice.Info = new HostDeviceInfo();
                 XDevice.SetIdiom(TargetIdiom.Phone);
@@ -124,6 +125,19 @@ namespace Host
             }
             public override SynchronizationContext CreateCopy() => this;
         }
+    }
+
+    /// <summary>The device's network: with ALVIVIO_OFFLINE=1 (read at each request) no connection can be
+    /// made, as on a phone with no network; otherwise requests go out as this machine sends them.</summary>
+    class Network : System.Net.IWebProxy
+    {
+        static readonly Uri nowhere = new Uri("http://127.0.0.1:9");
+        readonly System.Net.IWebProxy machine;
+        public Network(System.Net.IWebProxy machine) { this.machine = machine; }
+        static bool Offline => Environment.GetEnvironmentVariable("ALVIVIO_OFFLINE") == "1";
+        public System.Net.ICredentials Credentials { get => machine.Credentials; set => machine.Credentials = value; }
+        public Uri GetProxy(Uri destination) => Offline ? nowhere : machine.GetProxy(destination);
+        public bool IsBypassed(Uri host) => !Offline && machine.IsBypassed(host);
     }
 
     class HostPlatformServices : IPlatformServices

@@ -77,6 +77,8 @@ namespace Host
     public static class Dialogs
     {
         static readonly List<Dialog> pending = new List<Dialog>();
+        /// <summary>The MessagingCenter subscriber; MessagingCenter holds it weakly, so it is kept here.</summary>
+        static readonly object subscriber = new object();
         /// <summary>Answers given in order to the dialogs that come next (see Dialog.Answer).</summary>
         public static readonly ConcurrentQueue<string> Answers = new ConcurrentQueue<string>();
         /// <summary>If set, asked first for each new dialog; a non-null return answers it.</summary>
@@ -110,7 +112,7 @@ namespace Host
 
         internal static void Attach()
         {
-            var me = new object();
+            var me = subscriber;
             MessagingCenter.Subscribe<Page, AlertArguments>(me, Page.AlertSignalName, (p, a) => Show(new Dialog
             {
                 Kind = "alert", Title = a.Title, Message = a.Message, Accept = a.Accept, Cancel = a.Cancel,
@@ -381,6 +383,7 @@ namespace Host
                 case CheckBox cb: Add(r, sb, depth, "check", cb.IsChecked ? "on" : "off", cb); return;
                 case ActivityIndicator ai: if (ai.IsRunning) Line(sb, depth, "(loading...)"); return;
                 case ListView lv: WalkList(lv, r, sb, depth); return;
+                case Microcharts.Forms.ChartView cv: if (cv.Chart != null) Line(sb, depth, "chart: " + string.Join(" | ", cv.Chart.Entries.Select(x => x.Label + " = " + x.ValueLabel))); return;
             }
             if (Tappable(e))
             {
@@ -605,6 +608,7 @@ namespace Host
 
         static T Start<T>(Func<T> createApp) where T : Application
         {
+            Device.Closed = false;
             var app = createApp();
             Application.Current = app;
             Sync();

@@ -67,9 +67,9 @@ namespace AlviVio.ViewModels
                 IsBusy = true;
                 ContestCountryDTO[] contestCountryDTO = null;
                 contestCountryDTO = await GetContestCountryList();
-                // The list is rebuilt on each appearance and filled after assignment, so the
-                // change notice fires while the list is still empty.
-                PrizePreferenceList = new List<PrizePreferenceModel>();
+                // The list is rebuilt on each appearance and announced once filled: a picker
+                // copies its items when the list is assigned.
+                prizePreferenceList = new List<PrizePreferenceModel>();
                 if (contestCountryDTO != null)
                 {
                     foreach (ContestCountryDTO contestCountry in contestCountryDTO)
@@ -81,6 +81,7 @@ namespace AlviVio.ViewModels
                         });
                     }
                 }
+                OnPropertyChanged(nameof(PrizePreferenceList));
                 // Zero stands for "no preference"; it can only match a list entry with Value 0,
                 // which the check below then rejects.
                 int contestCountryID = 0;

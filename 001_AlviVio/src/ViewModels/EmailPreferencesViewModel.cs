@@ -24,7 +24,7 @@ namespace AlviVio.ViewModels
 
                 // Value 0 is "No" and value 1 is "Yes", so these values line up with what
                 // GetMaskedIndex returns for each flag.
-                BoolFlagsList = new List<SelectListModel>();
+                boolFlagsList = new List<SelectListModel>();
                 BoolFlagsList.Add(new SelectListModel()
                 {
                     Text = Translation.GetString("Global_No"),
@@ -35,6 +35,7 @@ namespace AlviVio.ViewModels
                     Text = Translation.GetString("Global_Yes"),
                     Value = 1
                 });
+                OnPropertyChanged("BoolFlagsList");
 
                 FendeVik.UserAccountDTO userObject = await UserAccountAsync.GetUserAccountByID(AccountHelper.CurrentUser.PKID);
                 // Each flag reads a single Enums.EmailSetting bit out of the same EmailSetting

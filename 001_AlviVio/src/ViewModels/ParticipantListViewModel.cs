@@ -232,7 +232,7 @@ namespace AlviVio.ViewModels
                     // A positive ContestID goes straight to that contest's entries; otherwise,
                     // with exactly one open contest, its entries are shown directly instead of a
                     // one-item contest list.
-                    if (participantList.ListType == ParticipantListType.ContestList)
+                    if (participantList.ListType != ParticipantListType.Featured)
                     {
                         if (participantList.ContestID > 0)
                         {
@@ -242,9 +242,7 @@ namespace AlviVio.ViewModels
                         if (!this.IsParticipantList)
                         {
                             contests = await Services.ContestServiceAsync.GetOpenContests();
-                            // Assumes GetOpenContests returns an array; a null result throws here
-                            // and is only logged.
-                            if (contests.Length == 1 && contests[0].PKID > 0)
+                            if (contests?.Length == 1 && contests[0].PKID > 0)
                             {
                                 contestDTO = contests[0];
                                 participantList.ContestID = contests[0].PKID;
@@ -277,9 +275,7 @@ namespace AlviVio.ViewModels
                         PageTitle = Translation.GetString("Global_CurrentContests");
                         PageHeading = PageTitle;
                         ContestList = contests;
-                        // Throws if contests is null, for example when no open contests were
-                        // fetched; the catch block logs it.
-                        if (ContestList.Length > 0)
+                        if (ContestList?.Length > 0)
                         {
                             foreach (var contest in ContestList)
                             {
@@ -322,7 +318,7 @@ namespace AlviVio.ViewModels
                 // then 10, then 20.
                 int takeCount = 10;
                 ParticipantDTO[] participants = null;
-                if(participantListType == ParticipantListType.ContestList)
+                if(participantListType != ParticipantListType.Featured)
                 {
                     participants = await AlviVio.Services.ContestServiceAsync.GetParticipantByContestID(contestID, takeCount, skipCount);
                 }

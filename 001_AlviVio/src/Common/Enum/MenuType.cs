@@ -13,6 +13,7 @@ namespace AlviVio.Common.Enum
         Event = 5,
         MyParticipently = 6,
         GuardPoint = 7,
+        SpinWheelGame = 8,
         Login = 9,
         Profile = 10,
         Setting = 11,

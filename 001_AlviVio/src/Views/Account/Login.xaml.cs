@@ -95,7 +95,7 @@ namespace AlviVio.Views.Account
                     {
                         navigationPage = new global::AlviVio.Views.HomePage();
                     }
-                    MainPage mainPage = new MainPage();
+                    MainPage mainPage = new MainPage() { Detail = new NavigationPage(navigationPage) };
                     Xamarin.Forms.Application.Current.MainPage = mainPage;
                 }
 
@@ -181,7 +181,7 @@ namespace AlviVio.Views.Account
                     {
                         navigationPage = new global::AlviVio.Views.HomePage();
                     }
-                    MainPage mainPage = new MainPage();
+                    MainPage mainPage = new MainPage() { Detail = new NavigationPage(navigationPage) };
                     Xamarin.Forms.Application.Current.MainPage = mainPage;
                 }
 

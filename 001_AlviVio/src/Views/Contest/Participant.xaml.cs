@@ -171,11 +171,12 @@ namespace AlviVio.Views.Contest
                                 );
 
                             }
+                            // Set after a vote and while the cooldown runs, not when the window is closed.
+                            viewModel.IsUserAlreadyVoted = true;
                         }
                         // These lines run whether or not a vote was cast, including when the
                         // voting window is closed or the cooldown is running. They hide the
                         // loader, restore the vote box and re-enable the button.
-                        viewModel.IsUserAlreadyVoted = true;
                         voteLoading.IsVisible = false;
                         voteContainer.IsVisible = true;
                         voteButton.IsEnabled = true;

@@ -60,7 +60,7 @@ namespace AlviVio.Views.Contest
                 errorBabyName.IsVisible = true;
             }
 
-            if (entryBabyName.Text != null && entryBabyName.MaxLength > 128)
+            if (entryBabyName.Text != null && entryBabyName.Text.Length > 128)
             {
                 errorBabyName.Text = Translation.GetString("ContestParticipate_BabyNameLength");
                 _isValidationSuccess = false;
@@ -236,7 +236,7 @@ namespace AlviVio.Views.Contest
         private void entryBabyName_Completed(object sender, EventArgs e)
         {
             errorBabyName.IsVisible = false;
-            if (entryBabyName.Text != null && entryBabyName.MaxLength > 128)
+            if (entryBabyName.Text != null && entryBabyName.Text.Length > 128)
             {
                 errorBabyName.Text = Translation.GetString("ContestParticipate_BabyNameLength");
                 errorBabyName.IsVisible = true;

@@ -94,7 +94,7 @@ namespace AlviVio.Views.Contest
 
                     // ListCount holds how many rows are on screen, so load more knows where to
                     // resume.
-                    viewModel.ListCount = listSkipCount + participants.Length;
+                    viewModel.ListCount = listSkipCount + (participants?.Length ?? 0);
                 }
 
             }
@@ -152,7 +152,7 @@ namespace AlviVio.Views.Contest
 
                     // Adds the new page to the running total, e.g. 10 skipped plus 7 returned
                     // gives 17.
-                    viewModel.ListCount = listSkipCount + participants.Length;
+                    viewModel.ListCount = listSkipCount + (participants?.Length ?? 0);
                 }
 
             }

@@ -1,0 +1,163 @@
+using AlviVio.Common;
+using AlviVio.Views.Contest;
+using AlviVio.Views.User;
+using FendeVik;
+using Host;
+using SkiaSharp;
+using Xunit;
+
+namespace Tests
+{
+    public class ContestTests
+    {
+        static async Task Menu(string item)
+        {
+            await Screen.MenuAsync(true);
+            await Screen.TapAsync(item);
+        }
+
+        /// <summary>The first choice of each picker shown, once the pickers are filled.</summary>
+        static async Task PickFirstChoices()
+        {
+            foreach (var item in await Screen.ItemsAsync())
+                if (item.Kind == "picker") { await Screen.WaitForTextAsync("{0 "); await Screen.PickAsync(item.Number.ToString(), "0"); }
+        }
+
+        [Fact]
+        public async Task ParticipateAndContestsFromTheMenuShowOpenUpcomingAndPastContests()
+        {
+            await AppSession.StartAsync();
+            var names = AppSession.Data(d => (open: d.Contests.First(d.IsOpen).ContestName, upcoming: d.Contests.First(c => c.Active && c.ParticipationStartDate > d.Now).ContestName,
+                closed: d.Contests.First(c => c.Active && c.VotingEndDate < d.Now).ContestName));
+            await Menu("Participate");
+            await Screen.WaitForPageAsync<OpenContest>();
+            await Screen.WaitForTextAsync(names.open);
+            await Menu("Contests");
+            await Screen.WaitForPageAsync<AllContest>();
+            string screen = await Screen.WaitForTextAsync(names.closed);
+            Assert.Contains(names.upcoming, screen);
+            Assert.Contains("View result", screen);
+        }
+
+        [Fact]
+        public async Task ContestDetailsOpensTheRulesAndACountrysPrizesByRank()
+        {
+            await AppSession.StartAsync();
+            var (contest, prizes) = AppSession.Data(d =>
+            {
+                var c = d.Contests.First(x => x.ResultDeclared && d.Prizes.Any(p => p.ContestID == x.PKID));
+                var first = d.Prizes.Where(p => p.ContestID == c.PKID).Min(p => p.ContestCountryID);
+                return (c, d.Prizes.Where(p => p.ContestID == c.PKID && p.ContestCountryID == first).OrderBy(p => p.ParticipantRank).Select(p => " " + p.PrizeAmount + " ").ToList());
+            });
+            await AppSession.OpenAsync(() => new ContestDetails(contest.PKID));
+            await Screen.WaitForTextAsync("View result");
+            await Screen.TapAsync("Rules");
+            Assert.EndsWith($"/contest/rules/{contest.PKID}/{contest.ContestName.ToLower().Replace(" ", "-")}", Xamarin.Essentials.Browser.LastOpened);
+            await Screen.TapAsync("View details");
+            await Screen.WaitForPageAsync<PrizeDetail>();
+            string screen = await Screen.WaitForTextAsync("1st Prize");
+            Assert.Equal(prizes, prizes.OrderBy(p => screen.IndexOf(p)).ToList());
+            Assert.DoesNotContain(-1, prizes.Select(p => screen.IndexOf(p)));
+        }
+
+        [Fact]
+        public async Task EnteringAContestWithAPhotoRegistersItAndShowsItInMyEntries()
+        {
+            string name = "Entry " + Guid.NewGuid().ToString("N")[..8], email = name.Replace(" ", "") + "@example.com";
+            int user = AppSession.Data(d =>
+            {
+                var u = new UserAccountDTO { UniqueIdentifier = email, Email = email, FirstName = "Test", LoginProvider = "Google", Active = true };
+                new Backend.UserAccount(d).RegisterUser(u);
+                new Backend.ContestGameService(d).AssignRewards(new AssignRewardDTO { UserID = u.PKID, RewardVotes = 50, RewardType = 2, ReferralUserID = 1 });
+                return u.PKID;
+            });
+            string picture = Path.Combine(Path.GetTempPath(), name + ".png");
+            using (var bitmap = new SKBitmap(1200, 800))
+            using (var file = File.Create(picture)) { bitmap.Erase(SKColors.Coral); bitmap.Encode(file, SKEncodedImageFormat.Png, 100); }
+            Environment.SetEnvironmentVariable("ALVIVIO_PICTURE", picture);
+            try
+            {
+                await AppSession.StartAsync(user);
+                await Screen.WaitForTextAsync("Enter the contest");
+                await Screen.TapAsync("Enter the contest");
+                await Screen.WaitForPageAsync<Participate>();
+                await PickFirstChoices();
+                await Screen.TypeAsync((await Screen.ItemsAsync()).First(i => i.Kind == "entry").Number.ToString(), name);
+                await Screen.TapAsync("Choose photo");
+                await Screen.WaitForPageAsync<ImageEdit>();
+                await Screen.TapAsync("Save");
+                await Screen.WaitForPageAsync<Participate>();
+                await Screen.TapAsync("Submit entry");
+                await Screen.WaitForPageAsync<MyEntry>(TimeSpan.FromSeconds(30));
+                await Screen.WaitForTextAsync(name);
+            }
+            finally { Environment.SetEnvironmentVariable("ALVIVIO_PICTURE", null); File.Delete(picture); }
+            var entry = AppSession.Data(d => d.Participants.Single(p => p.ParticipantName == name));
+            Assert.Equal(user, entry.UserID);
+            Assert.Contains(AppSession.Data(d => d.Ranked(entry.ContestID)), p => p.PKID == entry.PKID);
+            using (var stored = SKBitmap.Decode(AppSession.Data(d => d.Files[entry.ProfileImagePath])))
+                Assert.Equal((600, 400), (stored.Width, stored.Height));
+            Assert.True(AppSession.Data(d => d.ReferralRequests.Any(r => r.UserID == user && r.ReferrerUserID == 1)));
+            for (int i = 0; i < 50 && !AppSession.Data(d => d.Mails.Any(m => m.UserEmailID == email && m.MailSubject.Contains(name))); i++) await Task.Delay(100);
+            Assert.True(AppSession.Data(d => d.Mails.Any(m => m.UserEmailID == email && m.MailSubject.Contains(name))));
+        }
+
+        [Fact]
+        public async Task MyEntryFromTheMenuListsTheUsersEntriesAndOpensOne()
+        {
+            const int user = 1;
+            var names = AppSession.Data(d => new Backend.ContestService(d).GetAllParticipantByUserID(user).Select(p => p.ParticipantName).ToList());
+            await AppSession.StartAsync(user);
+            await Menu("My entry");
+            await Screen.WaitForPageAsync<MyEntry>();
+            string screen = await Screen.WaitForTextAsync(names[^1]);
+            Assert.All(names, n => Assert.Contains(n, screen));
+            await Screen.TapAsync("View");
+            await Screen.WaitForPageAsync<Participant>();
+            await Screen.WaitForTextAsync(names[0]);
+        }
+
+        /// <summary>Type 1 needs gender and birth year; every type needs a name of at most 128 characters.</summary>
+        [Theory]
+        [InlineData(1, false, 5, "ContestParticipate_GenderValidationIsRequired ContestParticipate_BirthYearValidationIsRequired")]
+        [InlineData(1, true, 0, "ContestParticipate_BabyNameValidationIsRequired")]
+        [InlineData(2, false, 0, "Search_ParticipantNameValidationIsRequired")]
+        [InlineData(2, false, 129, "ContestParticipate_BabyNameLength")]
+        [InlineData(2, false, 128, "")]
+        public async Task ParticipateAsksTheFieldsOfItsContestType(int contestType, bool pick, int nameLength, string errors)
+        {
+            string[] keys = { "ContestParticipate_GenderValidationIsRequired", "ContestParticipate_BirthYearValidationIsRequired", "ContestParticipate_BabyNameValidationIsRequired",
+                "Search_ParticipantNameValidationIsRequired", "ContestParticipate_BabyNameLength" };
+            var texts = AppSession.Data(d => keys.ToDictionary(k => k, k => d.Texts[1][k]));
+            int contestID = AppSession.Data(d => d.Contests.First(c => c.ContestType == contestType).PKID);
+            await AppSession.StartAsync();
+            Participate.imageArray = null;
+            await AppSession.OpenAsync(() => new Participate(contestID, contestType));
+            if (pick) await PickFirstChoices();
+            var entry = (await Screen.ItemsAsync()).First(i => i.Kind == "entry");
+            await Loop.Run(() => ((Xamarin.Forms.Entry)entry.Element).Text = new string('a', nameLength)); // typed without Enter: only the submit checks it
+            await Screen.TapAsync("Submit entry");
+            string screen = await Screen.TextAsync();
+            Assert.Equal(errors.Split(' ', StringSplitOptions.RemoveEmptyEntries), keys.Where(k => screen.Contains(texts[k])));
+            Assert.Contains(await Loop.Run(() => Translation.GetString("ContestParticipate_PhotoValidationIsRequired")), screen);
+        }
+
+        /// <summary>The phase shown on a contest card follows its dates by the server's time; an end equal to now is still open.</summary>
+        [Theory]
+        [InlineData(1, 5, 10, "Contest starts in")]
+        [InlineData(-1, 0, 10, "Enter the contest")]
+        [InlineData(-5, -1, 0, "Vote")]
+        [InlineData(-10, -5, -1, "Contest is closed. New contest will open soon.")]
+        public async Task AContestsPhaseFollowsItsDates(int startDays, int entryEndDays, int votingEndDays, string shown)
+        {
+            string[] phases = { "Contest starts in", "Enter the contest", "Vote", "Contest is closed. New contest will open soon." };
+            await AppSession.StartAsync();
+            var now = new DateTime(2030, 6, 1, 12, 0, 0, DateTimeKind.Utc);
+            var contest = new ContestDTO { PKID = 99, ContestName = "Test", ContestType = 2, Active = true, ParticipationStartDate = now.AddDays(startDays),
+                ParticipationEndDate = now.AddDays(entryEndDays), VotingStartDate = now.AddDays(startDays), VotingEndDate = now.AddDays(votingEndDays) };
+            var texts = await Loop.Run(() => ((Xamarin.Forms.StackLayout)new ContestList().GetContestList(new[] { contest }, null, null, now)[0].Content).Children
+                .Select(v => (v as Xamarin.Forms.Label)?.Text ?? (v as Xamarin.Forms.Button)?.Text).ToList());
+            Assert.Equal(new[] { shown }, phases.Where(texts.Contains));
+        }
+    }
+}
