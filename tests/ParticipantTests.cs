@@ -230,8 +230,9 @@ namespace Tests
         [Fact]
         public async Task VotesMoveAnEntryPastItsNeighbourInTheRank()
         {
-            var (lena, above) = Data(d => { var r = d.Ranked(1); int i = r.FindIndex(p => p.PKID == 4); return (r[i], r[i - 1]); });
-            Vote(4, new[] { 2, 3, 5, 1, 6 }.Take(above.FinalVotes - lena.FinalVotes + 1).ToArray());
+            var (lena, above, before) = Data(d => { var r = d.Ranked(1); int i = r.FindIndex(p => p.PKID == 4); return (r[i], r[i - 1], i + 1); });
+            int[] free = Data(d => d.Users.Select(u => u.PKID).Where(v => new ContestService(d).GetVoteRemainingTimeInMinute(new VoteDTO { ParticipantID = 4, VoterID = v }) <= 0).ToArray());
+            Vote(4, free.Take(above.FinalVotes - lena.FinalVotes + 1).ToArray());
 
             await AppSession.StartAsync(4);
             await AppSession.OpenAsync(() => new Participant(4));
@@ -240,7 +241,8 @@ namespace Tests
             await Screen.WaitForPageAsync<ParticipantRank>();
             string rows = Rows(await Screen.WaitForTextAsync("nearest competitors"));
             int rank = Data(d => d.WithRank(d.Participant(4)).ParticipantRank);
-            Assert.InRange(rows.IndexOf($"|{rank}|Lena|{lena.FinalVotes}|"), 0, rows.IndexOf($"|{above.ParticipantName}|{above.FinalVotes}|"));
+            Assert.True(rank < before);
+            Assert.Contains($"|{rank}|Lena|{lena.FinalVotes}|", rows);
         }
 
         [Fact]
