@@ -37,7 +37,7 @@ namespace Backend
         public ParticipantDTO GetParticipantByID(int participantID) => s.WithRank(s.Participant(participantID));
         public ParticipantDTO GetParticipantWithRank(int participantID) => s.WithRank(s.Participant(participantID));
 
-        public ParticipantDTO[] GetParticipantByContestID(int contestID, int recordCount, int skipCount) => Ranks(s.Ranked(contestID)).Skip(skipCount).Take(recordCount).ToArray();
+        public ParticipantDTO[] GetParticipantByContestID(int contestID, int recordCount, int skipCount) => s.Ranked(contestID).Skip(skipCount).Take(recordCount).ToArray();
 
         public ParticipantDTO[] GetAllParticipantByUserID(int userID) =>
             s.Participants.Where(p => p.UserID == userID && p.Active).Select(s.WithRank).OrderByDescending(p => p.ParticipationDate).ToArray();
@@ -46,11 +46,11 @@ namespace Backend
 
         /// <summary>The most voted entries of the open contests.</summary>
         public ParticipantDTO[] GetFeaturedParticipant(int recordCount, int skipCount) =>
-            GetOpenContests().SelectMany(c => Ranks(s.Ranked(c.PKID))).OrderByDescending(p => p.FinalVotes).ThenBy(p => p.PKID).Skip(skipCount).Take(recordCount).ToArray();
+            GetOpenContests().SelectMany(c => s.Ranked(c.PKID)).OrderByDescending(p => p.FinalVotes).ThenBy(p => p.PKID).Skip(skipCount).Take(recordCount).ToArray();
 
         /// <summary>Entries whose name contains the text, in one contest or (contestID ≤ 0) in all.</summary>
         public ParticipantDTO[] SearchParticipantByContestID(string participantName, int contestID, int recordCount, int skipCount) =>
-            s.Contests.Where(c => contestID <= 0 || c.PKID == contestID).SelectMany(c => Ranks(s.Ranked(c.PKID)))
+            s.Contests.Where(c => contestID <= 0 || c.PKID == contestID).SelectMany(c => s.Ranked(c.PKID))
                 .Where(p => p.ParticipantName.Contains(participantName ?? "", StringComparison.OrdinalIgnoreCase))
                 .OrderByDescending(p => p.FinalVotes).ThenBy(p => p.PKID).Skip(skipCount).Take(recordCount).ToArray();
 
@@ -58,7 +58,7 @@ namespace Backend
         public ParticipantDTO[] GetParticipantCompititors(int participantID, int recordCount)
         {
             var me = s.Participant(participantID) ?? throw new ArgumentException($"No participant {participantID}");
-            var ranked = Ranks(s.Ranked(me.ContestID));
+            var ranked = s.Ranked(me.ContestID);
             int at = ranked.FindIndex(p => p.PKID == participantID);
             return ranked.Where(p => p.PKID != participantID).OrderBy(p => Math.Abs(p.ParticipantRank - 1 - at)).ThenBy(p => p.ParticipantRank).Take(recordCount)
                 .Concat(ranked.Where(p => p.PKID == participantID)).OrderBy(p => p.ParticipantRank).ToArray();
@@ -123,12 +123,6 @@ namespace Backend
         public ContestResultDTO[] GetTopWinners(int skipCount, int recordCount) =>
             s.Contests.Where(c => c.Active && c.ResultDeclared).OrderByDescending(c => c.ResultDeclaredOn)
                 .SelectMany(c => s.Results(c).Where(r => r.PrizeDescription != null)).Skip(skipCount).Take(recordCount).ToArray();
-
-        static List<ParticipantDTO> Ranks(List<ParticipantDTO> ranked)
-        {
-            for (int i = 0; i < ranked.Count; i++) ranked[i].ParticipantRank = i + 1;
-            return ranked;
-        }
     }
 
     public class UserAccount

@@ -85,10 +85,14 @@ namespace Backend
         public ParticipantDTO Participant(int? id) => Participants.FirstOrDefault(p => p.PKID == id);
         public bool IsOpen(ContestDTO c) => c.Active && c.ParticipationStartDate <= Now && c.VotingEndDate >= Now;
 
-        /// <summary>The active entries of a contest, best first: by final votes, then earlier entry.</summary>
-        public List<ParticipantDTO> Ranked(int contestID) =>
-            Participants.Where(p => p.ContestID == contestID && p.Active).Select(View)
+        /// <summary>The active entries of a contest, best first (by final votes, then earlier entry), each with its rank.</summary>
+        public List<ParticipantDTO> Ranked(int contestID)
+        {
+            var ranked = Participants.Where(p => p.ContestID == contestID && p.Active).Select(View)
                 .OrderByDescending(p => p.FinalVotes).ThenBy(p => p.ParticipationDate).ThenBy(p => p.PKID).ToList();
+            for (int i = 0; i < ranked.Count; i++) ranked[i].ParticipantRank = i + 1;
+            return ranked;
+        }
 
         /// <summary>Fills the computed members of an entry: its contest, votes and rank.</summary>
         public ParticipantDTO View(ParticipantDTO p)
@@ -114,7 +118,6 @@ namespace Backend
             var ranked = Ranked(contest.PKID);
             return ranked.Select((p, i) =>
             {
-                p.ParticipantRank = i + 1;
                 int country = Preferences.FirstOrDefault(u => u.UserID == p.UserID)?.ContestCountryID ?? 0;
                 if (!Prizes.Any(z => z.ContestID == contest.PKID && z.ContestCountryID == country)) country = Countries.First().PKID;
                 var prize = Prizes.FirstOrDefault(z => z.ContestID == contest.PKID && z.ParticipantRank == i + 1 && z.ContestCountryID == country);
