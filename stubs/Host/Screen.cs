@@ -187,7 +187,7 @@ namespace Host
         // ---- what the device shows --------------------------------------------------------------
 
         /// <summary>The pages on screen, outermost first: main page (or top modal), its detail/current
-        /// pages, and a master page (menu), which stays attached as on a device.</summary>
+        /// pages, and the master page (menu), which stays attached as on a device.</summary>
         static List<Page> Chain(Application app, out Page leaf)
         {
             var chain = new List<Page>();
@@ -204,10 +204,6 @@ namespace Host
                     case MasterDetailPage md:
                         if (md.Master != null) { chain.Add(md.Master); if (md.IsPresented) { leaf = md.Master; menuOpen = true; } }
                         page = md.Detail;
-                        break;
-                    case FlyoutPage fp:
-                        if (fp.Flyout != null) { chain.Add(fp.Flyout); if (fp.IsPresented) { leaf = fp.Flyout; menuOpen = true; } }
-                        page = fp.Detail;
                         break;
                     case IPageContainer<Page> container: page = container.CurrentPage; break;
                     default: page = null; break;
@@ -243,7 +239,6 @@ namespace Host
             foreach (var page in chain)
             {
                 if (page is IMasterDetailPageController md) { md.MasterBounds = rect; md.DetailBounds = rect; }
-                if (page is IFlyoutPageController fp) { fp.FlyoutBounds = rect; fp.DetailBounds = rect; }
                 if (page.Bounds.Width <= 0 || page.Bounds.Height <= 0)
                 {
                     try { page.Layout(rect); } catch (Exception e) { Loop.Report(e); }
@@ -309,9 +304,9 @@ namespace Host
             EnableTree(leaf);
             sb.Append("== " + leaf.GetType().Name + (string.IsNullOrEmpty(leaf.Title) ? "" : " \"" + leaf.Title + "\"") + " ==");
             var nav = chain.OfType<NavigationPage>().LastOrDefault();
-            var menu = chain.FirstOrDefault(p => p is MasterDetailPage || p is FlyoutPage);
+            var menu = chain.OfType<MasterDetailPage>().FirstOrDefault();
             var notes = new List<string>();
-            if (menu != null) notes.Add(leaf == (menu as MasterDetailPage)?.Master || leaf == (menu as FlyoutPage)?.Flyout ? "menu open: 'menu' closes" : "'menu' opens the menu");
+            if (menu != null) notes.Add(leaf == menu.Master ? "menu open: 'menu' closes" : "'menu' opens the menu");
             if (nav != null && nav.Navigation.NavigationStack.Count > 1) notes.Add("'back' goes back");
             if (notes.Count > 0) sb.Append("  (" + string.Join("; ", notes) + ")");
             sb.Append('\n');
@@ -562,14 +557,12 @@ namespace Host
             return app.MainPage?.SendBackButtonPressed() ?? false;
         });
 
-        /// <summary>Open or close the side menu (the master/flyout page).</summary>
+        /// <summary>Open or close the side menu (the master page).</summary>
         public static Task MenuAsync(bool? open = null) => Loop.Run(() =>
         {
             var chain = Chain(Application.Current, out _);
             var md = chain.OfType<MasterDetailPage>().FirstOrDefault();
-            var fp = chain.OfType<FlyoutPage>().FirstOrDefault();
             if (md != null) md.IsPresented = open ?? !md.IsPresented;
-            else if (fp != null) fp.IsPresented = open ?? !fp.IsPresented;
             else throw new InvalidOperationException("no menu on this screen");
         });
 
