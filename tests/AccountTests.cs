@@ -25,16 +25,10 @@ namespace Tests
             return u;
         });
 
-        static async Task Menu(string item)
-        {
-            await Screen.MenuAsync(true);
-            await Screen.TapAsync(item);
-        }
-
         /// <summary>Account settings from the menu; the n-th Edit button (0 personal info, 1 prize, 2 email preferences).</summary>
         static async Task<string> AccountSettings(int? edit = null)
         {
-            await Menu("Account settings");
+            await AppSession.MenuAsync("Account settings");
             await Screen.WaitForPageAsync<AccountSetting>();
             string screen = await Screen.WaitForTextAsync("Logout");
             if (edit != null) await Screen.TapAsync((await Screen.ItemsAsync()).Where(i => i.Text == "Edit").ElementAt(edit.Value).Number.ToString());
@@ -66,7 +60,7 @@ namespace Tests
             string email = Unique("new") + "@example.com", picture = Path.Combine(Path.GetTempPath(), email + ".jpg");
             File.WriteAllBytes(picture, new byte[] { 1, 2, 3 });
             await AppSession.StartAsync();
-            await Menu("Login / Register");
+            await AppSession.MenuAsync("Login / Register");
             await SignIn(setting, provider == "Facebook" ? $"{Unique("fb-")};{email};Nina;Fox" : $"Nina Fox;{email};{new Uri(picture)}", provider);
             var user = AppSession.Data(d => d.Users.Single(u => u.Email == email));
             Assert.Equal((provider, emailVerified, "User"), (user.LoginProvider, user.EmailVerified, user.Role));
@@ -115,7 +109,7 @@ namespace Tests
                 return new Backend.ContestService(d).RegisterParticipant(new ParticipantDTO { ContestID = d.Contests.First(c => d.IsOpen(c) && c.ParticipationEndDate >= d.Now).PKID, UserID = user.PKID, ParticipantName = entry, Active = true });
             });
             await AppSession.StartAsync(user.PKID);
-            await Menu("My account");
+            await AppSession.MenuAsync("My account");
             await Screen.WaitForPageAsync<UserProfile>();
             string screen = await Screen.WaitForTextAsync(entry);
             Assert.Contains("Test " + user.LastName, screen);

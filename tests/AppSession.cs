@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using AlviVio.Common;
 using FendeVik;
 using Host;
@@ -40,7 +41,7 @@ namespace Tests
             });
             Host.Device.Properties.Clear();
             await Screen.StartAsync(() => new AlviVio.App());
-            if (!(await Loop.Run(() => Screen.CurrentPage)).GetType().Name.Contains("HomePage"))
+            if (!(await Loop.Run(() => Screen.CurrentPage) is AlviVio.Views.HomePage))
             {
                 Dialogs.Answers.Enqueue("English");
                 // The sheet may already be up (shown before the answer was queued).
@@ -53,6 +54,25 @@ namespace Tests
                 await Loop.Run(() => { AccountHelper.SetLoggedInUser(user); Application.Current.MainPage = new AlviVio.Views.MainPage(); });
                 await Screen.WaitForPageAsync<AlviVio.Views.HomePage>(TimeSpan.FromSeconds(30));
             }
+        }
+
+        /// <summary>Opens the side menu and taps one of its items.</summary>
+        public static async Task MenuAsync(string item)
+        {
+            await Screen.MenuAsync(true);
+            await Screen.TapAsync(item);
+        }
+
+        public static int Count(string screen, string text) => Regex.Matches(screen, Regex.Escape(text)).Count;
+
+        /// <summary>Waits (10 s at most) until the text stands count times on screen; returns the screen.</summary>
+        public static async Task<string> WaitForCountAsync(string text, int count)
+        {
+            var end = DateTime.UtcNow.AddSeconds(10);
+            string screen;
+            while (Count(screen = await Screen.TextAsync(), text) != count && DateTime.UtcNow < end) await Task.Delay(30);
+            Assert.Equal(count, Count(screen, text));
+            return screen;
         }
 
         /// <summary>Opens a page as the app opens it: pushed on the current navigation stack.</summary>

@@ -10,12 +10,6 @@ namespace Tests
 {
     public class ContestTests
     {
-        static async Task Menu(string item)
-        {
-            await Screen.MenuAsync(true);
-            await Screen.TapAsync(item);
-        }
-
         /// <summary>The first choice of each picker shown, once the pickers are filled.</summary>
         static async Task PickFirstChoices()
         {
@@ -29,10 +23,10 @@ namespace Tests
             await AppSession.StartAsync();
             var names = AppSession.Data(d => (open: d.Contests.First(d.IsOpen).ContestName, upcoming: d.Contests.First(c => c.Active && c.ParticipationStartDate > d.Now).ContestName,
                 closed: d.Contests.First(c => c.Active && c.VotingEndDate < d.Now).ContestName));
-            await Menu("Participate");
+            await AppSession.MenuAsync("Participate");
             await Screen.WaitForPageAsync<OpenContest>();
             await Screen.WaitForTextAsync(names.open);
-            await Menu("Contests");
+            await AppSession.MenuAsync("Contests");
             await Screen.WaitForPageAsync<AllContest>();
             string screen = await Screen.WaitForTextAsync(names.closed);
             Assert.Contains(names.upcoming, screen);
@@ -108,7 +102,7 @@ namespace Tests
             const int user = 1;
             var names = AppSession.Data(d => new Backend.ContestService(d).GetAllParticipantByUserID(user).Select(p => p.ParticipantName).ToList());
             await AppSession.StartAsync(user);
-            await Menu("My entry");
+            await AppSession.MenuAsync("My entry");
             await Screen.WaitForPageAsync<MyEntry>();
             string screen = await Screen.WaitForTextAsync(names[^1]);
             Assert.All(names, n => Assert.Contains(n, screen));

@@ -133,8 +133,7 @@ namespace Tests
             var (user, entry) = NewUser(30);
             AppSession.Data(d => { d.Participants.Add(new ParticipantDTO { PKID = Backend.Store.NextID(d.Participants, x => x.PKID), UserID = user, ContestID = d.Contests.First(c => c.VotingEndDate < d.Now).PKID, ParticipantName = "Closed" + user, Active = true }); return 0; });
             await AppSession.StartAsync(user);
-            await Screen.MenuAsync(true);
-            await Screen.TapAsync("Check");
+            await AppSession.MenuAsync("Check");
             await Screen.WaitForPageAsync<VoteBalance>(Long);
             await Screen.WaitForTextAsync("Test User" + user, Long);
             await Screen.WaitForTextAsync("Vote balance : 30");
@@ -188,8 +187,7 @@ namespace Tests
         {
             int friend = NewUser().user, user = NewUser(10).user;
             await AppSession.StartAsync(user);
-            await Screen.MenuAsync(true);
-            await Screen.TapAsync("Have a code?");
+            await AppSession.MenuAsync("Have a code?");
             await Screen.WaitForPageAsync<AddCouponCode>(Long);
             await TypeCount(CodeOf(friend));
             await Screen.TapAsync("Add code");

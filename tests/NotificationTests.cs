@@ -1,4 +1,3 @@
-using System.Text.RegularExpressions;
 using AlviVio.Common;
 using AlviVio.Common.Enum;
 using AlviVio.Views;
@@ -53,7 +52,6 @@ namespace Tests
             return await Reappear();
         }
 
-        static int Count(string screen, string text) => Regex.Matches(screen, Regex.Escape(text)).Count;
 
         [Fact]
         public async Task BellShowsTheCountAndOpensTheListForAGuestAndAUser()
@@ -75,11 +73,10 @@ namespace Tests
             await Screen.TapAsync("notificationwhite");
             await Screen.WaitForPageAsync<Notification>();
             string screen = await Screen.WaitForTextAsync("You have 77 unused votes");
-            Assert.Equal(9, Count(screen, "Play game"));
+            Assert.Equal(9, AppSession.Count(screen, "Play game"));
             Assert.True(AppSession.Data(d => d.Notifications.Where(n => n.UserID == user).All(n => n.ReadStatus)));
             await Screen.TapAsync("Load more");
-            for (int i = 0; i < 300 && Count(screen, "Play game") < 10; i++) { await Task.Delay(30); screen = await Screen.TextAsync(); }
-            Assert.Equal(10, Count(screen, "Play game"));
+            await AppSession.WaitForCountAsync("Play game", 10);
             await Screen.TapAsync("Redeem now");
             await Screen.WaitForPageAsync<RedeemVote>();
         }

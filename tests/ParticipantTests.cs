@@ -12,18 +12,8 @@ namespace Tests
     public class ParticipantTests
     {
         static T Data<T>(Func<Store, T> read) => AppSession.Data(read);
-        static int Count(string screen, string text) => (screen.Length - screen.Replace(text, "").Length) / text.Length;
         static string Rows(string screen) => "|" + string.Join("|", screen.Split('\n').Select(s => s.Trim())) + "|";
         static List<string> Ranked(int contestID) => Data(d => d.Ranked(contestID).Select(p => p.ParticipantName).Take(10).ToList());
-
-        static async Task<string> WaitForCount(string text, int count)
-        {
-            var end = DateTime.UtcNow.AddSeconds(10);
-            string screen;
-            while (Count(screen = await Screen.TextAsync(), text) != count && DateTime.UtcNow < end) await Task.Delay(30);
-            Assert.Equal(count, Count(screen, text));
-            return screen;
-        }
 
         static void Vote(int participantID, params int[] voterIDs) =>
             Data(d => voterIDs.Select(v => new ContestService(d).VoteForParticipant(new VoteDTO { ParticipantID = participantID, VoterID = v, VotingDevice = 3 })).ToList());
@@ -99,9 +89,9 @@ namespace Tests
                 int total = Data(d => d.Ranked(2).Count);
                 await AppSession.OpenAsync(() => new ParticipantList(2));
                 await Screen.WaitForTextAsync("Load more");
-                await WaitForCount("Votes ", 10);
+                await AppSession.WaitForCountAsync("Votes ", 10);
                 await Screen.TapAsync("Load more");
-                await WaitForCount("Votes ", Math.Min(20, total));
+                await AppSession.WaitForCountAsync("Votes ", Math.Min(20, total));
             }
             finally { Data(d => d.Participants.RemoveAll(added.Contains)); }
         }
@@ -122,7 +112,7 @@ namespace Tests
             await Screen.TypeAsync("Enter a name", name);
             await Screen.TapAsync("Go");
             string screen = await Screen.WaitForTextAsync(found.Count == 0 ? "No entries found." : "Load more");
-            Assert.Equal(found.Count, Count(screen, "Votes "));
+            Assert.Equal(found.Count, AppSession.Count(screen, "Votes "));
             Assert.All(found, n => Assert.Contains(n, screen));
         }
 
@@ -253,9 +243,9 @@ namespace Tests
             await AppSession.StartAsync(3);
             await AppSession.OpenAsync(() => new VoteHistory(3));
             await Screen.WaitForTextAsync("Load more");
-            await WaitForCount("voted for Aarav", 10);
+            await AppSession.WaitForCountAsync("voted for Aarav", 10);
             await Screen.TapAsync("Load more");
-            await WaitForCount("voted for Aarav", Math.Min(20, total));
+            await AppSession.WaitForCountAsync("voted for Aarav", Math.Min(20, total));
         }
     }
 }

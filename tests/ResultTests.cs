@@ -33,8 +33,7 @@ namespace Tests
             await Screen.TapAsync("Load more");
             await Screen.WaitForTextAsync("No more records");
 
-            await Screen.MenuAsync(true);
-            await Screen.TapAsync("Results");
+            await AppSession.MenuAsync("Results");
             await Screen.WaitForPageAsync<ResultList>();
             await Screen.WaitForTextAsync(contest.ContestName);
             await Screen.TapAsync("View result");

@@ -44,8 +44,7 @@ namespace Tests
             await AppSession.StartAsync();
             var (ongoing, contest) = AppSession.Data(d => (d.Texts[3]["Global_OngoingContests"], d.Translations[d.Contests.First(d.IsOpen).MultiLangTranslationID.Value][3]));
             Dialogs.Answers.Enqueue("Deutsch");
-            await Screen.MenuAsync(true);
-            await Screen.TapAsync("Language");
+            await AppSession.MenuAsync("Language");
             string screen = await Screen.WaitForTextAsync(ongoing, Long);
             Assert.Contains(contest, screen);
             Assert.Equal("3", await Loop.Run(() => (string)Xamarin.Forms.Application.Current.Properties["PreferredLanguageID"]));
@@ -103,8 +102,7 @@ namespace Tests
         {
             await AppSession.StartAsync();
             string play = "https://play.google.com/store/apps/details?id=" + AppInfo.PackageName;
-            await Screen.MenuAsync(true);
-            await Screen.TapAsync("Share");
+            await AppSession.MenuAsync("Share");
             Assert.EndsWith(" " + play, Share.LastRequest.Text);
             await Screen.TapAsync("Rate us");
             Assert.Equal(play, Browser.LastOpened);
