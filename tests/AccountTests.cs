@@ -15,16 +15,6 @@ namespace Tests
         static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N")[..8];
         static string Text(string key) => AppSession.Data(d => d.Texts[1][key]);
 
-        /// <summary>Registers a Facebook user of its own in the back end's data.</summary>
-        static UserAccountDTO NewUser(Action<UserAccountDTO> set = null) => AppSession.Data(d =>
-        {
-            string id = Unique("fb-");
-            var u = new UserAccountDTO { UniqueIdentifier = id, Email = id + "@example.com", FirstName = "Test", LastName = id, LoginProvider = "Facebook", Role = "User", Active = true, Verified = true };
-            set?.Invoke(u);
-            new Backend.UserAccount(d).RegisterUser(u);
-            return u;
-        });
-
         /// <summary>Account settings from the menu; the n-th Edit button (0 personal info, 1 prize, 2 email preferences).</summary>
         static async Task<string> AccountSettings(int? edit = null)
         {
@@ -86,7 +76,7 @@ namespace Tests
         [InlineData(true, 0)]
         public async Task AGuestsWheelPrizeIsPaidOnLoginOnlyToAUserWithNoRewardsYet(bool hasRewards, int paid)
         {
-            var user = NewUser();
+            var user = AppSession.NewUser();
             if (hasRewards) AppSession.Data(d => { new Backend.ContestGameService(d).AssignRewards(new AssignRewardDTO { UserID = user.PKID, RewardVotes = 3, RewardType = 1 }); return 0; });
             int Balance() => AppSession.Data(d => d.Rewards.FirstOrDefault(r => r.UserID == user.PKID)?.RewardTotal ?? 0);
             int before = Balance();
@@ -101,7 +91,7 @@ namespace Tests
         [Fact]
         public async Task MyAccountShowsTheNameBalanceAndEntries()
         {
-            var user = NewUser();
+            var user = AppSession.NewUser();
             string entry = Unique("Entry ");
             AppSession.Data(d =>
             {
@@ -119,7 +109,7 @@ namespace Tests
         [Fact]
         public async Task AccountSettingsShowTheFlagsAndPrizeCountryAndLogOutGoesHomeAsAGuest()
         {
-            var user = NewUser(u => u.EmailSetting = 1 | 4 | 16);
+            var user = AppSession.NewUser(u => u.EmailSetting = 1 | 4 | 16);
             AppSession.Data(d => { new Backend.UserAccount(d).InsertUpdateUserPreferenceByUserID(new UserPreferenceDTO { UserID = user.PKID, ContestCountryID = 2 }); return 0; });
             await AppSession.StartAsync(user.PKID);
             string screen = await AccountSettings();
@@ -136,7 +126,7 @@ namespace Tests
         [Fact]
         public async Task VerifyNowRecordsAnActivationAndMailsTheLink()
         {
-            var user = NewUser();
+            var user = AppSession.NewUser();
             await AppSession.StartAsync(user.PKID);
             await AccountSettings();
             await Screen.TapAsync("Verify now");
@@ -157,7 +147,7 @@ namespace Tests
         [InlineData(1, 0, false, 0)]
         public async Task VerificationMailsAreThrottled(int minutesAgo, int mailsOnOpen, bool resendShown, int mailsOnResend)
         {
-            var user = NewUser();
+            var user = AppSession.NewUser();
             AppSession.Data(d => { d.Activations.Add(new UserAccountActivationDTO { PKID = Backend.Store.NextID(d.Activations, a => a.PKID), UserID = user.PKID, AccountActivationField = 1, ActivationCode = "code", SentTime = d.Now.AddMinutes(-minutesAgo) }); return 0; });
             int Mails() => AppSession.Data(d => d.Mails.Count(m => m.UserID == user.PKID));
             await AppSession.StartAsync(user.PKID);
@@ -176,7 +166,7 @@ namespace Tests
         [Fact]
         public async Task EditingTheAlternateEmailResetsItsVerificationAndClearsTheReminder()
         {
-            var user = NewUser(u => { u.AlternateEmail = "old@example.org"; u.AlternateEmailVerified = true; });
+            var user = AppSession.NewUser(u => { u.AlternateEmail = "old@example.org"; u.AlternateEmailVerified = true; });
             AppSession.Data(d => { d.Activations.Add(new UserAccountActivationDTO { PKID = Backend.Store.NextID(d.Activations, a => a.PKID), UserID = user.PKID, AccountActivationField = 2, ActivationCode = "old", SentTime = d.Now }); return 0; });
             string email = Unique("alt") + "@example.org";
             await AppSession.StartAsync(user.PKID);
@@ -198,7 +188,7 @@ namespace Tests
         [InlineData("not-an-email", "EditPersonalInfo_EmailValidationValid")]
         public async Task AnInvalidAlternateEmailIsNotSaved(string email, string error)
         {
-            var user = NewUser();
+            var user = AppSession.NewUser();
             await AppSession.StartAsync(user.PKID);
             await AppSession.OpenAsync(() => new EditPersonalInfo());
             await Screen.WaitForTextAsync("Save");
@@ -212,7 +202,7 @@ namespace Tests
         [Fact]
         public async Task EmailPreferencesSaveTheChosenFlagsAsABitMask()
         {
-            var user = NewUser();
+            var user = AppSession.NewUser();
             await AppSession.StartAsync(user.PKID);
             await AccountSettings(edit: 2);
             await Screen.WaitForPageAsync<EmailPreferences>();
@@ -227,7 +217,7 @@ namespace Tests
         [Fact]
         public async Task PrizePreferenceSavesTheChosenCountryAndPreselectsIt()
         {
-            var user = NewUser();
+            var user = AppSession.NewUser();
             await AppSession.StartAsync(user.PKID);
             await AccountSettings(edit: 1);
             await Screen.WaitForPageAsync<ContestPrizePreference>();

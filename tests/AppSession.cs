@@ -56,6 +56,19 @@ namespace Tests
             }
         }
 
+        /// <summary>Registers a Facebook user of its own in the back end's data; given votes, with that balance, the
+        /// wheel spun and the votes claimed that many minutes ago.</summary>
+        public static UserAccountDTO NewUser(Action<UserAccountDTO> set = null, int? votes = null, int spunMinutesAgo = 600, int claimedMinutesAgo = 600) => Data(d =>
+        {
+            string id = "fb-" + Guid.NewGuid().ToString("N")[..8];
+            var u = new UserAccountDTO { UniqueIdentifier = id, Email = id + "@example.com", FirstName = "Test", LastName = id, LoginProvider = "Facebook", Role = "User", Active = true, Verified = true };
+            set?.Invoke(u);
+            new Backend.UserAccount(d).RegisterUser(u);
+            if (votes != null)
+                d.Rewards.Add(new UserGameRewardDTO { PKID = Backend.Store.NextID(d.Rewards, r => r.PKID), UserID = u.PKID, RewardTotal = votes.Value, SpinWheelTime = d.Now.AddMinutes(-spunMinutesAgo), GameRewardTransactionDate = d.Now.AddMinutes(-claimedMinutesAgo) });
+            return u;
+        });
+
         /// <summary>Opens the side menu and taps one of its items.</summary>
         public static async Task MenuAsync(string item)
         {

@@ -97,6 +97,26 @@ namespace Tests
         }
 
         [Fact]
+        public async Task AGuestEnteringFromContestDetailsSignsInFirstThenGetsTheEntryForm()
+        {
+            var user = AppSession.NewUser();
+            int contest = AppSession.Data(d => d.Contests.First(c => d.IsOpen(c) && c.ParticipationEndDate >= d.Now).PKID);
+            await AppSession.StartAsync();
+            await AppSession.OpenAsync(() => new ContestDetails(contest));
+            await Screen.WaitForTextAsync("Enter the contest");
+            await Screen.TapAsync("Enter the contest");
+            await Screen.WaitForPageAsync<AlviVio.Views.Account.Login>();
+            Environment.SetEnvironmentVariable("ALVIVIO_FACEBOOK_USER", $"{user.UniqueIdentifier};{user.Email};Test;User");
+            try
+            {
+                await Screen.TapAsync("Continue with Facebook");
+                await Screen.WaitForPageAsync<Participate>();
+            }
+            finally { Environment.SetEnvironmentVariable("ALVIVIO_FACEBOOK_USER", null); }
+            Assert.Equal(user.PKID, await Loop.Run(() => AccountHelper.CurrentUser?.PKID));
+        }
+
+        [Fact]
         public async Task MyEntryFromTheMenuListsTheUsersEntriesAndOpensOne()
         {
             const int user = 1;

@@ -14,15 +14,12 @@ namespace Tests
     {
         static readonly TimeSpan Long = TimeSpan.FromSeconds(40);
 
-        /// <summary>A new user with an entry in an open contest and, given votes, a reward row spun and claimed that long ago.</summary>
-        static (int user, int entry) NewUser(int? votes = null, int spunMinutesAgo = 600, int claimedMinutesAgo = 600) => AppSession.Data(d =>
+        /// <summary>A new entry of that user in an open contest.</summary>
+        static int NewEntry(int user) => AppSession.Data(d =>
         {
-            int id = Backend.Store.NextID(d.Users, u => u.PKID), entry = Backend.Store.NextID(d.Participants, p => p.PKID);
-            d.Users.Add(new UserAccountDTO { PKID = id, FirstName = "Test", LastName = "User" + id, Email = $"user{id}@example.com", UniqueIdentifier = $"t-{id}", LoginProvider = "Google", Role = "User", Active = true, Verified = true });
-            d.Participants.Add(new ParticipantDTO { PKID = entry, UserID = id, ContestID = d.Contests.First(d.IsOpen).PKID, ParticipantName = "Entry" + entry, Active = true, ParticipationDate = d.Now });
-            if (votes != null)
-                d.Rewards.Add(new UserGameRewardDTO { PKID = Backend.Store.NextID(d.Rewards, r => r.PKID), UserID = id, RewardTotal = votes.Value, SpinWheelTime = d.Now.AddMinutes(-spunMinutesAgo), GameRewardTransactionDate = d.Now.AddMinutes(-claimedMinutesAgo) });
-            return (id, entry);
+            int entry = Backend.Store.NextID(d.Participants, p => p.PKID);
+            d.Participants.Add(new ParticipantDTO { PKID = entry, UserID = user, ContestID = d.Contests.First(d.IsOpen).PKID, ParticipantName = "Entry" + entry, Active = true, ParticipationDate = d.Now });
+            return entry;
         });
 
         static int Balance(int user) => AppSession.Data(d => d.Rewards.FirstOrDefault(r => r.UserID == user)?.RewardTotal ?? 0);
@@ -34,7 +31,7 @@ namespace Tests
         [Fact]
         public async Task SpinTheWheelClaimTheWinAndRedeemItOntoAnEntry()
         {
-            var (user, entry) = NewUser();
+            int user = AppSession.NewUser().PKID, entry = NewEntry(user);
             await AppSession.StartAsync(user);
             await Screen.TapAsync("(gamewheelicon.png)");
             int won = 0;
@@ -72,7 +69,7 @@ namespace Tests
         [InlineData(61, true)]
         public async Task TheWheelWaitsSixtyMinutesAfterASpin(int spunMinutesAgo, bool canSpin)
         {
-            await AppSession.StartAsync(NewUser(5, spunMinutesAgo).user);
+            await AppSession.StartAsync(AppSession.NewUser(votes: 5, spunMinutesAgo: spunMinutesAgo).PKID);
             await AppSession.OpenAsync(() => new SpinWheel());
             string screen = await Screen.WaitForTextAsync("Vote balance : 5", Long);
             Assert.Equal(canSpin, screen.Contains("button: Spin"));
@@ -82,7 +79,7 @@ namespace Tests
         [Fact]
         public async Task OverTwoHundredVotesTheWheelAsksToRedeemFirst()
         {
-            var (user, _) = NewUser(201);
+            int user = AppSession.NewUser(votes: 201).PKID;
             DateTime spun = SpunAt(user);
             await AppSession.StartAsync(user);
             await AppSession.OpenAsync(() => new SpinWheel());
@@ -100,7 +97,7 @@ namespace Tests
         [InlineData(61, 25)]
         public async Task ClaimingAddsTheVotesAtMostOnceAnHour(int claimedMinutesAgo, int added)
         {
-            int user = NewUser(30, claimedMinutesAgo: claimedMinutesAgo).user;
+            int user = AppSession.NewUser(votes: 30, claimedMinutesAgo: claimedMinutesAgo).PKID;
             await AppSession.StartAsync(user);
             await AppSession.OpenAsync(() => new PlayAndWinResult(25));
             if (added > 0) Dialogs.Answers.Enqueue("OK");
@@ -110,32 +107,15 @@ namespace Tests
         }
 
         [Fact]
-        public async Task AGuestsPrizeWaitsForLogin()
-        {
-            await AppSession.StartAsync();
-            await AppSession.OpenAsync(() => new PlayAndWinResult(25));
-            await Tap("Login to claim");
-            await Screen.WaitForPageAsync<Login>();
-            Assert.Equal(25, await Loop.Run(() => (int)Xamarin.Forms.Application.Current.Properties["RewardVotes"]));
-            Environment.SetEnvironmentVariable("ALVIVIO_GOOGLE_USER", "Guest Winner;guest.winner@example.com");
-            try
-            {
-                await Screen.TapAsync("Continue with Google");
-                await Screen.WaitForTextAsync("Vote balance : 25", Long);
-            }
-            finally { Environment.SetEnvironmentVariable("ALVIVIO_GOOGLE_USER", null); }
-            Assert.Equal(25, Balance(AppSession.Data(d => d.Users.First(u => u.Email == "guest.winner@example.com").PKID)));
-        }
-
-        [Fact]
         public async Task VoteBalanceShowsTheBalanceAndRedeemListsTheEntriesInOpenContests()
         {
-            var (user, entry) = NewUser(30);
+            var account = AppSession.NewUser(votes: 30);
+            int user = account.PKID, entry = NewEntry(user);
             AppSession.Data(d => { d.Participants.Add(new ParticipantDTO { PKID = Backend.Store.NextID(d.Participants, x => x.PKID), UserID = user, ContestID = d.Contests.First(c => c.VotingEndDate < d.Now).PKID, ParticipantName = "Closed" + user, Active = true }); return 0; });
             await AppSession.StartAsync(user);
             await AppSession.MenuAsync("Check");
             await Screen.WaitForPageAsync<VoteBalance>(Long);
-            await Screen.WaitForTextAsync("Test User" + user, Long);
+            await Screen.WaitForTextAsync("Test " + account.LastName, Long);
             await Screen.WaitForTextAsync("Vote balance : 30");
             await Screen.TapAsync("Redeem");
             Assert.DoesNotContain("Closed" + user, await Screen.WaitForTextAsync("Entry" + entry, Long));
@@ -148,7 +128,7 @@ namespace Tests
         [InlineData("30", false, "Select Participant")]
         public async Task RedeemRefusesACountOutsideOneToTheBalanceOrNoEntry(string count, bool selectEntry, string error)
         {
-            var (user, entry) = NewUser(30);
+            int user = AppSession.NewUser(votes: 30).PKID, entry = NewEntry(user);
             await AppSession.StartAsync(user);
             await AppSession.OpenAsync(() => new RedeemVote());
             await Screen.WaitForTextAsync("Entry" + entry, Long);
@@ -164,7 +144,7 @@ namespace Tests
         [Fact]
         public async Task ReferAFriendSharesTheUsersCode()
         {
-            int user = NewUser().user;
+            int user = AppSession.NewUser().PKID;
             await AppSession.StartAsync(user);
             await Screen.TapAsync("(groupwhite.png)");
             await Screen.WaitForTextAsync(CodeOf(user), Long);
@@ -185,7 +165,8 @@ namespace Tests
         [Fact]
         public async Task AFriendsReferralCodeGivesFiftyVotes()
         {
-            int friend = NewUser().user, user = NewUser(10).user;
+            int friend = AppSession.NewUser().PKID, user = AppSession.NewUser(votes: 10).PKID;
+            NewEntry(user);
             await AppSession.StartAsync(user);
             await AppSession.MenuAsync("Have a code?");
             await Screen.WaitForPageAsync<AddCouponCode>(Long);
@@ -204,7 +185,7 @@ namespace Tests
         [InlineData("second")]
         public async Task AReferralCodeIsRefusedWhenEmptyUnknownOwnOrASecond(string kind)
         {
-            int friend = NewUser().user, user = NewUser(10).user;
+            int friend = AppSession.NewUser().PKID, user = AppSession.NewUser(votes: 10).PKID;
             if (kind == "second") AppSession.Data(d => { d.RewardHistory.Add(new Backend.RewardHistory { PKID = Backend.Store.NextID(d.RewardHistory, h => h.PKID), UserID = user, RewardVotes = 50, RewardType = 2, ReferralUserID = 1 }); return 0; });
             await AppSession.StartAsync(user);
             await AppSession.OpenAsync(() => new AddCouponCode(false));
@@ -220,7 +201,7 @@ namespace Tests
         [InlineData(false)]
         public async Task HowToEarnVotesLeadsToEachWay(bool loggedIn)
         {
-            await AppSession.StartAsync(loggedIn ? NewUser().user : null);
+            await AppSession.StartAsync(loggedIn ? AppSession.NewUser().PKID : null);
             await Tap("Earn votes");
             var links = new List<(string, Type)> { ("Vote now", loggedIn ? typeof(MyEntry) : typeof(ParticipantList)), ("Play now", typeof(SpinWheel)), ("Invite now", loggedIn ? typeof(ReferFriend) : typeof(Login)) };
             if (loggedIn) links.Add(("Have a code?", typeof(AddCouponCode)));

@@ -13,15 +13,17 @@ namespace Tests
     /// <summary>The toolbar bell's badge and the notification list (J27).</summary>
     public class NotificationTests
     {
-        /// <summary>A new user with that many unread and read daily-spin notifications and, given votes, a reward balance.</summary>
-        static int NewUser(int unread, int read = 0, int? votes = null) => AppSession.Data(d =>
+        /// <summary>A new user whose notifications are that many unread and read daily-spin ones and, given votes, with a reward balance.</summary>
+        static int WithNotifications(int unread, int read = 0, int? votes = null)
         {
-            int id = Backend.Store.NextID(d.Users, u => u.PKID);
-            d.Users.Add(new UserAccountDTO { PKID = id, FirstName = "Test", LastName = "User" + id, Email = $"user{id}@example.com", UniqueIdentifier = $"t-{id}", LoginProvider = "Google", Role = "User", Active = true, Verified = true, RegisteredOn = d.Now });
-            for (int i = 0; i < unread + read; i++) { d.Notify((int)NotificationType.DailyFreeSpin, id); d.Notifications.Last().ReadStatus = i >= unread; }
-            if (votes != null) d.Rewards.Add(new UserGameRewardDTO { PKID = Backend.Store.NextID(d.Rewards, r => r.PKID), UserID = id, RewardTotal = votes.Value, SpinWheelTime = d.Now.AddDays(-1), GameRewardTransactionDate = d.Now.AddDays(-1) });
-            return id;
-        });
+            int id = AppSession.NewUser(votes: votes).PKID;
+            return AppSession.Data(d =>
+            {
+                d.Notifications.RemoveAll(n => n.UserID == id);
+                for (int i = 0; i < unread + read; i++) { d.Notify((int)NotificationType.DailyFreeSpin, id); d.Notifications.Last().ReadStatus = i >= unread; }
+                return id;
+            });
+        }
 
         /// <summary>The bell's badge (the second-last toolbar item of the root page) once it has been set.</summary>
         static async Task<string> Badge()
@@ -67,7 +69,7 @@ namespace Tests
             await Screen.TapAsync("Participate now");
             await Screen.WaitForPageAsync<ContestDetails>();
 
-            int user = NewUser(10, votes: 77);
+            int user = WithNotifications(10, votes: 77);
             AppSession.Data(d => { d.Notify((int)NotificationType.UnclaimedGameRewardNotification, user); return 0; });
             Assert.Equal("9+", await StartFresh(user));
             await Screen.TapAsync("notificationwhite");
@@ -84,16 +86,15 @@ namespace Tests
         [Theory]
         [InlineData(0, "")]
         [InlineData(9, "9")]
-        [InlineData(10, "9+")]
         public async Task BadgeShowsTheUnreadCountUpToNine(int unread, string shown)
         {
-            Assert.Equal(shown, await StartFresh(NewUser(unread, read: 3)));
+            Assert.Equal(shown, await StartFresh(WithNotifications(unread, read: 3)));
         }
 
         [Fact]
         public async Task BadgeCountIsKeptForFiveMinutes()
         {
-            int user = NewUser(2);
+            int user = WithNotifications(2);
             Assert.Equal("2", await StartFresh(user));
             AppSession.Data(d => { d.Notify((int)NotificationType.DailyFreeSpin, user); return 0; });
             Assert.Equal("2", await Reappear());

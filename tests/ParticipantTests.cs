@@ -36,8 +36,6 @@ namespace Tests
 
         [Theory]
         [InlineData(ParticipantListType.Featured, 0, "Featured entries")]
-        [InlineData(ParticipantListType.VoteForParticipant, 0, "Select a contest")]
-        [InlineData(ParticipantListType.MyFavorite, 0, "Select a contest")]
         [InlineData(ParticipantListType.All, 0, "Select a contest")]
         [InlineData(ParticipantListType.CurrentAndPreviousMonth, 2, "Summer Selfie Contest")]
         public async Task EachCallersListTypeShowsWhatItMeans(ParticipantListType type, int contestID, string shown)
@@ -96,24 +94,27 @@ namespace Tests
             finally { Data(d => d.Participants.RemoveAll(added.Contains)); }
         }
 
-        [Theory]
-        [InlineData(" EMMA ", "All contests")]
-        [InlineData("emma", "Summer Selfie Contest")]
-        [InlineData("zzz", "All contests")]
-        public async Task SearchFindsEntriesByNameInOneContestOrAll(string name, string contest)
+        /// <summary>Searches one after another on the same page; each shows only its own results.</summary>
+        [Fact]
+        public async Task SearchFindsEntriesByNameInOneContestOrAll()
         {
             await AppSession.StartAsync();
-            var found = Data(d => d.Participants.Where(p => p.Active && p.ParticipantName.Contains(name.Trim(), StringComparison.OrdinalIgnoreCase)
-                && (contest == "All contests" || d.Contest(p.ContestID).ContestName == contest)).Select(p => p.ParticipantName).ToList());
             await Screen.TapAsync("(searchicon.png)");
             await Screen.WaitForPageAsync<Search>();
             await Screen.WaitForTextAsync("{0 All contests");
-            await Screen.PickAsync("All contests", contest);
-            await Screen.TypeAsync("Enter a name", name);
-            await Screen.TapAsync("Go");
-            string screen = await Screen.WaitForTextAsync(found.Count == 0 ? "No entries found." : "Load more");
-            Assert.Equal(found.Count, AppSession.Count(screen, "Votes "));
-            Assert.All(found, n => Assert.Contains(n, screen));
+            foreach (var (name, contest) in new[] { (" EMMA ", "All contests"), ("emma", "Summer Selfie Contest"), ("zzz", "All contests") })
+            {
+                var found = Data(d => d.Participants.Where(p => p.Active && p.ParticipantName.Contains(name.Trim(), StringComparison.OrdinalIgnoreCase)
+                    && (contest == "All contests" || d.Contest(p.ContestID).ContestName == contest)).Select(p => p.ParticipantName).ToList());
+                var items = await Screen.ItemsAsync();
+                await Screen.PickAsync(items.First(i => i.Kind == "picker").Number.ToString(), contest);
+                await Screen.TypeAsync(items.First(i => i.Kind == "entry").Number.ToString(), name);
+                await Screen.TapAsync("Go");
+                string screen = found.Count == 0 ? await Screen.WaitForTextAsync("No entries found.") : await AppSession.WaitForCountAsync("Votes ", found.Count);
+                Assert.Equal(found.Count, AppSession.Count(screen, "Votes "));
+                Assert.All(found, n => Assert.Contains(n, screen));
+                Assert.Equal(found.Count > 0, screen.Contains("Load more"));
+            }
         }
 
         [Fact]

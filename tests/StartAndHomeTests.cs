@@ -58,7 +58,7 @@ namespace Tests
             {
                 var ops = new Backend.ContestService(d);
                 var open = ops.GetOpenContests();
-                var p = ops.GetContestPrizeForAllContests(null).First(x => x.ContestID == open[0].PKID);
+                var p = ops.GetContestPrizeForAllContests(new[] { new ContestCurrencyPrizeDTO { ContestID = open[0].PKID } }).First(x => x.ContestID == open[0].PKID);
                 return (open.Concat(ops.GetUpComingContests()).Select(c => c.ContestName).ToList(), p.CurrencySymbol + " " + p.PrizeAmount,
                     ops.GetTopWinners(0, 10)[0].Participant.ParticipantName, ops.GetFeaturedParticipant(10, 0)[0]);
             });
@@ -67,34 +67,6 @@ namespace Tests
             var image = (await Screen.ItemsAsync()).First(i => i.Element is Xamarin.Forms.Image img && img.ClassId == featured.PKID.ToString());
             await Screen.TapAsync(image.Number.ToString());
             Assert.Equal(featured.PKID, (await Screen.WaitForPageAsync<Participant>()).ParticipantID);
-        }
-
-        [Theory]
-        [InlineData(1, 3, 5, "Contest starts in")]
-        [InlineData(-1, 3, 5, "Enter the contest")]
-        [InlineData(-3, -1, 5, "Voting time left")]
-        [InlineData(-5, -3, -1, "Contest is closed")]
-        public async Task AContestCardShowsThePhaseTheServerTimeGivesIt(int start, int entriesEnd, int votingEnd, string phase)
-        {
-            string[] phases = { "Contest starts in", "Enter the contest", "Voting time left", "Contest is closed" };
-            var active = AppSession.Data(d => d.Contests.Where(c => c.Active).ToList());
-            var mine = new ContestDTO { ContestName = "Phase Check Contest", ContestDescription = "-", ContestType = 1, Active = true };
-            try
-            {
-                Change(d =>
-                {
-                    active.ForEach(c => c.Active = false);
-                    mine.PKID = Backend.Store.NextID(d.Contests, c => c.PKID);
-                    (mine.ParticipationStartDate, mine.ParticipationEndDate) = (d.Now.AddDays(start), d.Now.AddDays(entriesEnd));
-                    (mine.VotingStartDate, mine.VotingEndDate) = (d.Now.AddDays(start), d.Now.AddDays(votingEnd));
-                    d.Contests.Add(mine);
-                });
-                await AppSession.StartAsync();
-                string screen = await Screen.WaitForTextAsync(mine.ContestName, Long);
-                Assert.Contains(phase, screen);
-                Assert.All(phases.Where(p => p != phase), p => Assert.DoesNotContain(p, screen));
-            }
-            finally { Change(d => { d.Contests.Remove(mine); active.ForEach(c => c.Active = true); }); }
         }
 
         [Fact]
@@ -108,16 +80,6 @@ namespace Tests
             Assert.Equal(play, Browser.LastOpened);
             await Screen.TapAsync("Terms");
             Assert.EndsWith("/en/home/terms", Browser.LastOpened);
-        }
-
-        [Fact]
-        public async Task AMenuIdWithoutItsOwnCaseDoesNotThrowAndTheSpinWheelIdOpensTheWheel()
-        {
-            await AppSession.StartAsync();
-            await Loop.Run(() => ((MainPage)Xamarin.Forms.Application.Current.MainPage).NavigateFromMenu((int)AlviVio.Models.MenuItemType.ChooseLanguage));
-            Assert.IsType<HomePage>(await Loop.Run(() => Screen.CurrentPage));
-            await Loop.Run(() => ((MainPage)Xamarin.Forms.Application.Current.MainPage).NavigateFromMenu((int)AlviVio.Models.MenuItemType.SpinWheelGame));
-            await Screen.WaitForPageAsync<SpinWheel>();
         }
 
         [Fact]

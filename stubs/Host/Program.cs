@@ -23,6 +23,7 @@ namespace Host
   menu                     open/close the side menu
   wait page <Type> [s] | wait text <text> [s] | wait dialog [s] | wait <s>
   props                    Application.Current.Properties
+  network off|on           the device's network (as ALVIVIO_OFFLINE=1 does)
   quit";
 
         static void Print(string text)
@@ -116,6 +117,10 @@ namespace Host
                         string value = Convert.ToString(kv.Value) ?? "";
                         Print(kv.Key + " = " + (value.Length > 80 ? value.Substring(0, 80) + "... (" + value.Length + " chars)" : value));
                     }
+                    break;
+                case "network":
+                    Environment.SetEnvironmentVariable("ALVIVIO_OFFLINE", rest == "off" ? "1" : null);
+                    Print("(network " + (rest == "off" ? "off" : "on") + ")");
                     break;
                 case "quit": case "exit": Device.Close(); break;
                 default: Print("? " + line + "   (type 'help')"); break;

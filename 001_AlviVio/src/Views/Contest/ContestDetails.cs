@@ -414,7 +414,15 @@ namespace AlviVio.Views.Contest
         {
             // contestDTO is set before this button exists, so it is not null when the button is
             // clicked.
-            await this.Navigation.PushAsync(new Participate(this.contestDTO.PKID, this.contestDTO.ContestType));
+            Participate participateView = new Participate(this.contestDTO.PKID, this.contestDTO.ContestType);
+            if (AccountHelper.IsUserAuthenticated)
+            {
+                await this.Navigation.PushAsync(participateView);
+            }
+            else
+            {
+                await this.Navigation.PushAsync(new Account.Login(participateView));
+            }
         }
     }
 }

@@ -63,6 +63,14 @@ namespace AlviVio.Views.Contest
                 {
                     searchLoading.IsVisible = true;
 
+                    // A new search starts from an empty list; only the no-results label stays.
+                    while (participantListContainer.Children.Count > 1)
+                    {
+                        participantListContainer.Children.RemoveAt(1);
+                    }
+                    viewModel.IsNoRecordLoadVisible = false;
+                    loadMoreContainer.IsVisible = false;
+
                     // This is the page size, and load more uses the same value.
                     int listTake = 10; //records needed, hard coded
                     int listSkipCount = 0;
