@@ -801,27 +801,6 @@ namespace FendeVik {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class GetAllUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-
-        private object[] results;
-
-        public GetAllUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public UserAccountDTO[] Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((UserAccountDTO[])(this.results[0]));
-            }
-        }
-    }
-
-    /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GetAllUserReferralRequestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -1403,27 +1382,6 @@ namespace FendeVik {
             get {
                 base.RaiseExceptionIfNecessary();
                 return ((GameStepDTO)(this.results[0]));
-            }
-        }
-    }
-
-    /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class GetInActiveUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-
-        private object[] results;
-
-        public GetInActiveUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public UserAccountDTO[] Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((UserAccountDTO[])(this.results[0]));
             }
         }
     }
@@ -2208,27 +2166,6 @@ namespace FendeVik {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class GetUnVerifiedUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-
-        private object[] results;
-
-        public GetUnVerifiedUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public UserAccountDTO[] Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((UserAccountDTO[])(this.results[0]));
-            }
-        }
-    }
-
-    /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GetUnreadNotificationsByUserIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -2292,48 +2229,6 @@ namespace FendeVik {
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class GetUserAccountActivationByActivationCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-
-        private object[] results;
-
-        public GetUserAccountActivationByActivationCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public UserAccountActivationDTO Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((UserAccountActivationDTO)(this.results[0]));
-            }
-        }
-    }
-
-    /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class GetUserAccountActivationByUserIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-
-        private object[] results;
-
-        public GetUserAccountActivationByUserIDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public UserAccountActivationDTO[] Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((UserAccountActivationDTO[])(this.results[0]));
-            }
-        }
-    }
-
-    /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GetUserAccountActivationByUserIDAndFieldTypeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
 
         private object[] results;
@@ -2348,27 +2243,6 @@ namespace FendeVik {
             get {
                 base.RaiseExceptionIfNecessary();
                 return ((UserAccountActivationDTO)(this.results[0]));
-            }
-        }
-    }
-
-    /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class GetUserAccountByEmailAndPasswordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-
-        private object[] results;
-
-        public GetUserAccountByEmailAndPasswordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public UserAccountDTO Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((UserAccountDTO)(this.results[0]));
             }
         }
     }
@@ -2402,27 +2276,6 @@ namespace FendeVik {
         private object[] results;
 
         public GetUserAccountByIDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public UserAccountDTO Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((UserAccountDTO)(this.results[0]));
-            }
-        }
-    }
-
-    /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class GetUserAccountBySilentLoginCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-
-        private object[] results;
-
-        public GetUserAccountBySilentLoginCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
         }
@@ -2927,27 +2780,6 @@ namespace FendeVik {
         private object[] results;
 
         public IsParticipentExistsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-
-        /// <remarks/>
-        public bool Result {
-            get {
-                base.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-    }
-
-    /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class IsUserExistsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-
-        private object[] results;
-
-        public IsUserExistsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
         }

@@ -16,18 +16,6 @@ namespace FendeVik {
 
         private System.Threading.SendOrPostCallback onUpdateUserCompletedDelegate;
 
-        private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginIsUserExistsDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndIsUserExistsDelegate;
-
-        private System.Threading.SendOrPostCallback onIsUserExistsCompletedDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginGetUserAccountByEmailAndPasswordDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndGetUserAccountByEmailAndPasswordDelegate;
-
-        private System.Threading.SendOrPostCallback onGetUserAccountByEmailAndPasswordCompletedDelegate;
-
         private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginGetUserAccountByEmailOrMobileDelegate;
 
         private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndGetUserAccountByEmailOrMobileDelegate;
@@ -39,30 +27,6 @@ namespace FendeVik {
         private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndGetUserAccountByIDDelegate;
 
         private System.Threading.SendOrPostCallback onGetUserAccountByIDCompletedDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginGetUserAccountBySilentLoginCodeDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndGetUserAccountBySilentLoginCodeDelegate;
-
-        private System.Threading.SendOrPostCallback onGetUserAccountBySilentLoginCodeCompletedDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginGetAllUserDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndGetAllUserDelegate;
-
-        private System.Threading.SendOrPostCallback onGetAllUserCompletedDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginGetUnVerifiedUsersDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndGetUnVerifiedUsersDelegate;
-
-        private System.Threading.SendOrPostCallback onGetUnVerifiedUsersCompletedDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginGetInActiveUsersDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndGetInActiveUsersDelegate;
-
-        private System.Threading.SendOrPostCallback onGetInActiveUsersCompletedDelegate;
 
         private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginGetUserAccountByUniqueIdentifierDelegate;
 
@@ -88,29 +52,11 @@ namespace FendeVik {
 
         private System.Threading.SendOrPostCallback onGetUserAccountActivationByUserIDAndFieldTypeCompletedDelegate;
 
-        private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginGetUserAccountActivationByActivationCodeDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndGetUserAccountActivationByActivationCodeDelegate;
-
-        private System.Threading.SendOrPostCallback onGetUserAccountActivationByActivationCodeCompletedDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginGetUserAccountActivationByUserIDDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndGetUserAccountActivationByUserIDDelegate;
-
-        private System.Threading.SendOrPostCallback onGetUserAccountActivationByUserIDCompletedDelegate;
-
         private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginInsertUpdateUserPreferenceByUserIDDelegate;
 
         private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndInsertUpdateUserPreferenceByUserIDDelegate;
 
         private System.Threading.SendOrPostCallback onInsertUpdateUserPreferenceByUserIDCompletedDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginUpdateUserPreferenceDelegate;
-
-        private System.ServiceModel.ClientBase<IUserAccount>.EndOperationDelegate onEndUpdateUserPreferenceDelegate;
-
-        private System.Threading.SendOrPostCallback onUpdateUserPreferenceCompletedDelegate;
 
         private System.ServiceModel.ClientBase<IUserAccount>.BeginOperationDelegate onBeginGetUserPreferenceByUserIDDelegate;
 
@@ -125,28 +71,10 @@ namespace FendeVik {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> UpdateUserCompleted;
 
         /// <remarks/>
-        public event System.EventHandler<IsUserExistsCompletedEventArgs> IsUserExistsCompleted;
-
-        /// <remarks/>
-        public event System.EventHandler<GetUserAccountByEmailAndPasswordCompletedEventArgs> GetUserAccountByEmailAndPasswordCompleted;
-
-        /// <remarks/>
         public event System.EventHandler<GetUserAccountByEmailOrMobileCompletedEventArgs> GetUserAccountByEmailOrMobileCompleted;
 
         /// <remarks/>
         public event System.EventHandler<GetUserAccountByIDCompletedEventArgs> GetUserAccountByIDCompleted;
-
-        /// <remarks/>
-        public event System.EventHandler<GetUserAccountBySilentLoginCodeCompletedEventArgs> GetUserAccountBySilentLoginCodeCompleted;
-
-        /// <remarks/>
-        public event System.EventHandler<GetAllUserCompletedEventArgs> GetAllUserCompleted;
-
-        /// <remarks/>
-        public event System.EventHandler<GetUnVerifiedUsersCompletedEventArgs> GetUnVerifiedUsersCompleted;
-
-        /// <remarks/>
-        public event System.EventHandler<GetInActiveUsersCompletedEventArgs> GetInActiveUsersCompleted;
 
         /// <remarks/>
         public event System.EventHandler<GetUserAccountByUniqueIdentifierCompletedEventArgs> GetUserAccountByUniqueIdentifierCompleted;
@@ -161,16 +89,7 @@ namespace FendeVik {
         public event System.EventHandler<GetUserAccountActivationByUserIDAndFieldTypeCompletedEventArgs> GetUserAccountActivationByUserIDAndFieldTypeCompleted;
 
         /// <remarks/>
-        public event System.EventHandler<GetUserAccountActivationByActivationCodeCompletedEventArgs> GetUserAccountActivationByActivationCodeCompleted;
-
-        /// <remarks/>
-        public event System.EventHandler<GetUserAccountActivationByUserIDCompletedEventArgs> GetUserAccountActivationByUserIDCompleted;
-
-        /// <remarks/>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> InsertUpdateUserPreferenceByUserIDCompleted;
-
-        /// <remarks/>
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> UpdateUserPreferenceCompleted;
 
         /// <remarks/>
         public event System.EventHandler<GetUserPreferenceByUserIDCompletedEventArgs> GetUserPreferenceByUserIDCompleted;
@@ -288,44 +207,6 @@ namespace FendeVik {
             return base.Channel.EndIsUserExists(result);
         }
 
-        private System.IAsyncResult OnBeginIsUserExists(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            string email = ((string)(inValues[0]));
-            string mobile = ((string)(inValues[1]));
-            return this.BeginIsUserExists(email, mobile, callback, asyncState);
-        }
-
-        private object[] OnEndIsUserExists(System.IAsyncResult result) {
-            bool retVal = this.EndIsUserExists(result);
-            return new object[] {
-                    retVal};
-        }
-
-        private void OnIsUserExistsCompleted(object state) {
-            if ((this.IsUserExistsCompleted != null)) {
-                System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs)(state));
-                this.IsUserExistsCompleted(this, new IsUserExistsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
-
-        /// <remarks/>
-        public void IsUserExistsAsync(string email, string mobile) {
-            this.IsUserExistsAsync(email, mobile, null);
-        }
-
-        /// <remarks/>
-        public void IsUserExistsAsync(string email, string mobile, object userState) {
-            if ((this.onBeginIsUserExistsDelegate == null)) {
-                this.onBeginIsUserExistsDelegate = new BeginOperationDelegate(this.OnBeginIsUserExists);
-            }
-            if ((this.onEndIsUserExistsDelegate == null)) {
-                this.onEndIsUserExistsDelegate = new EndOperationDelegate(this.OnEndIsUserExists);
-            }
-            if ((this.onIsUserExistsCompletedDelegate == null)) {
-                this.onIsUserExistsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnIsUserExistsCompleted);
-            }
-            base.InvokeAsync(this.onBeginIsUserExistsDelegate, new object[] {email, mobile}, this.onEndIsUserExistsDelegate, this.onIsUserExistsCompletedDelegate, userState);
-        }
-
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginGetUserAccountByEmailAndPassword(string email, string password, System.AsyncCallback callback, object asyncState) {
@@ -336,44 +217,6 @@ namespace FendeVik {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public UserAccountDTO EndGetUserAccountByEmailAndPassword(System.IAsyncResult result) {
             return base.Channel.EndGetUserAccountByEmailAndPassword(result);
-        }
-
-        private System.IAsyncResult OnBeginGetUserAccountByEmailAndPassword(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            string email = ((string)(inValues[0]));
-            string password = ((string)(inValues[1]));
-            return this.BeginGetUserAccountByEmailAndPassword(email, password, callback, asyncState);
-        }
-
-        private object[] OnEndGetUserAccountByEmailAndPassword(System.IAsyncResult result) {
-            UserAccountDTO retVal = this.EndGetUserAccountByEmailAndPassword(result);
-            return new object[] {
-                    retVal};
-        }
-
-        private void OnGetUserAccountByEmailAndPasswordCompleted(object state) {
-            if ((this.GetUserAccountByEmailAndPasswordCompleted != null)) {
-                System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUserAccountByEmailAndPasswordCompleted(this, new GetUserAccountByEmailAndPasswordCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
-
-        /// <remarks/>
-        public void GetUserAccountByEmailAndPasswordAsync(string email, string password) {
-            this.GetUserAccountByEmailAndPasswordAsync(email, password, null);
-        }
-
-        /// <remarks/>
-        public void GetUserAccountByEmailAndPasswordAsync(string email, string password, object userState) {
-            if ((this.onBeginGetUserAccountByEmailAndPasswordDelegate == null)) {
-                this.onBeginGetUserAccountByEmailAndPasswordDelegate = new BeginOperationDelegate(this.OnBeginGetUserAccountByEmailAndPassword);
-            }
-            if ((this.onEndGetUserAccountByEmailAndPasswordDelegate == null)) {
-                this.onEndGetUserAccountByEmailAndPasswordDelegate = new EndOperationDelegate(this.OnEndGetUserAccountByEmailAndPassword);
-            }
-            if ((this.onGetUserAccountByEmailAndPasswordCompletedDelegate == null)) {
-                this.onGetUserAccountByEmailAndPasswordCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUserAccountByEmailAndPasswordCompleted);
-            }
-            base.InvokeAsync(this.onBeginGetUserAccountByEmailAndPasswordDelegate, new object[] {email, password}, this.onEndGetUserAccountByEmailAndPasswordDelegate, this.onGetUserAccountByEmailAndPasswordCompletedDelegate, userState);
         }
 
         /// <remarks/>
@@ -488,43 +331,6 @@ namespace FendeVik {
             return base.Channel.EndGetUserAccountBySilentLoginCode(result);
         }
 
-        private System.IAsyncResult OnBeginGetUserAccountBySilentLoginCode(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            string silentLoginCode = ((string)(inValues[0]));
-            return this.BeginGetUserAccountBySilentLoginCode(silentLoginCode, callback, asyncState);
-        }
-
-        private object[] OnEndGetUserAccountBySilentLoginCode(System.IAsyncResult result) {
-            UserAccountDTO retVal = this.EndGetUserAccountBySilentLoginCode(result);
-            return new object[] {
-                    retVal};
-        }
-
-        private void OnGetUserAccountBySilentLoginCodeCompleted(object state) {
-            if ((this.GetUserAccountBySilentLoginCodeCompleted != null)) {
-                System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUserAccountBySilentLoginCodeCompleted(this, new GetUserAccountBySilentLoginCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
-
-        /// <remarks/>
-        public void GetUserAccountBySilentLoginCodeAsync(string silentLoginCode) {
-            this.GetUserAccountBySilentLoginCodeAsync(silentLoginCode, null);
-        }
-
-        /// <remarks/>
-        public void GetUserAccountBySilentLoginCodeAsync(string silentLoginCode, object userState) {
-            if ((this.onBeginGetUserAccountBySilentLoginCodeDelegate == null)) {
-                this.onBeginGetUserAccountBySilentLoginCodeDelegate = new BeginOperationDelegate(this.OnBeginGetUserAccountBySilentLoginCode);
-            }
-            if ((this.onEndGetUserAccountBySilentLoginCodeDelegate == null)) {
-                this.onEndGetUserAccountBySilentLoginCodeDelegate = new EndOperationDelegate(this.OnEndGetUserAccountBySilentLoginCode);
-            }
-            if ((this.onGetUserAccountBySilentLoginCodeCompletedDelegate == null)) {
-                this.onGetUserAccountBySilentLoginCodeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUserAccountBySilentLoginCodeCompleted);
-            }
-            base.InvokeAsync(this.onBeginGetUserAccountBySilentLoginCodeDelegate, new object[] {silentLoginCode}, this.onEndGetUserAccountBySilentLoginCodeDelegate, this.onGetUserAccountBySilentLoginCodeCompletedDelegate, userState);
-        }
-
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginGetAllUser(int recordCount, int skipCount, System.AsyncCallback callback, object asyncState) {
@@ -535,44 +341,6 @@ namespace FendeVik {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public UserAccountDTO[] EndGetAllUser(System.IAsyncResult result) {
             return base.Channel.EndGetAllUser(result);
-        }
-
-        private System.IAsyncResult OnBeginGetAllUser(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int recordCount = ((int)(inValues[0]));
-            int skipCount = ((int)(inValues[1]));
-            return this.BeginGetAllUser(recordCount, skipCount, callback, asyncState);
-        }
-
-        private object[] OnEndGetAllUser(System.IAsyncResult result) {
-            UserAccountDTO[] retVal = this.EndGetAllUser(result);
-            return new object[] {
-                    retVal};
-        }
-
-        private void OnGetAllUserCompleted(object state) {
-            if ((this.GetAllUserCompleted != null)) {
-                System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetAllUserCompleted(this, new GetAllUserCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
-
-        /// <remarks/>
-        public void GetAllUserAsync(int recordCount, int skipCount) {
-            this.GetAllUserAsync(recordCount, skipCount, null);
-        }
-
-        /// <remarks/>
-        public void GetAllUserAsync(int recordCount, int skipCount, object userState) {
-            if ((this.onBeginGetAllUserDelegate == null)) {
-                this.onBeginGetAllUserDelegate = new BeginOperationDelegate(this.OnBeginGetAllUser);
-            }
-            if ((this.onEndGetAllUserDelegate == null)) {
-                this.onEndGetAllUserDelegate = new EndOperationDelegate(this.OnEndGetAllUser);
-            }
-            if ((this.onGetAllUserCompletedDelegate == null)) {
-                this.onGetAllUserCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAllUserCompleted);
-            }
-            base.InvokeAsync(this.onBeginGetAllUserDelegate, new object[] {recordCount, skipCount}, this.onEndGetAllUserDelegate, this.onGetAllUserCompletedDelegate, userState);
         }
 
         /// <remarks/>
@@ -587,44 +355,6 @@ namespace FendeVik {
             return base.Channel.EndGetUnVerifiedUsers(result);
         }
 
-        private System.IAsyncResult OnBeginGetUnVerifiedUsers(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int recordCount = ((int)(inValues[0]));
-            int skipCount = ((int)(inValues[1]));
-            return this.BeginGetUnVerifiedUsers(recordCount, skipCount, callback, asyncState);
-        }
-
-        private object[] OnEndGetUnVerifiedUsers(System.IAsyncResult result) {
-            UserAccountDTO[] retVal = this.EndGetUnVerifiedUsers(result);
-            return new object[] {
-                    retVal};
-        }
-
-        private void OnGetUnVerifiedUsersCompleted(object state) {
-            if ((this.GetUnVerifiedUsersCompleted != null)) {
-                System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUnVerifiedUsersCompleted(this, new GetUnVerifiedUsersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
-
-        /// <remarks/>
-        public void GetUnVerifiedUsersAsync(int recordCount, int skipCount) {
-            this.GetUnVerifiedUsersAsync(recordCount, skipCount, null);
-        }
-
-        /// <remarks/>
-        public void GetUnVerifiedUsersAsync(int recordCount, int skipCount, object userState) {
-            if ((this.onBeginGetUnVerifiedUsersDelegate == null)) {
-                this.onBeginGetUnVerifiedUsersDelegate = new BeginOperationDelegate(this.OnBeginGetUnVerifiedUsers);
-            }
-            if ((this.onEndGetUnVerifiedUsersDelegate == null)) {
-                this.onEndGetUnVerifiedUsersDelegate = new EndOperationDelegate(this.OnEndGetUnVerifiedUsers);
-            }
-            if ((this.onGetUnVerifiedUsersCompletedDelegate == null)) {
-                this.onGetUnVerifiedUsersCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUnVerifiedUsersCompleted);
-            }
-            base.InvokeAsync(this.onBeginGetUnVerifiedUsersDelegate, new object[] {recordCount, skipCount}, this.onEndGetUnVerifiedUsersDelegate, this.onGetUnVerifiedUsersCompletedDelegate, userState);
-        }
-
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginGetInActiveUsers(int recordCount, int skipCount, System.AsyncCallback callback, object asyncState) {
@@ -635,44 +365,6 @@ namespace FendeVik {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public UserAccountDTO[] EndGetInActiveUsers(System.IAsyncResult result) {
             return base.Channel.EndGetInActiveUsers(result);
-        }
-
-        private System.IAsyncResult OnBeginGetInActiveUsers(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int recordCount = ((int)(inValues[0]));
-            int skipCount = ((int)(inValues[1]));
-            return this.BeginGetInActiveUsers(recordCount, skipCount, callback, asyncState);
-        }
-
-        private object[] OnEndGetInActiveUsers(System.IAsyncResult result) {
-            UserAccountDTO[] retVal = this.EndGetInActiveUsers(result);
-            return new object[] {
-                    retVal};
-        }
-
-        private void OnGetInActiveUsersCompleted(object state) {
-            if ((this.GetInActiveUsersCompleted != null)) {
-                System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetInActiveUsersCompleted(this, new GetInActiveUsersCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
-
-        /// <remarks/>
-        public void GetInActiveUsersAsync(int recordCount, int skipCount) {
-            this.GetInActiveUsersAsync(recordCount, skipCount, null);
-        }
-
-        /// <remarks/>
-        public void GetInActiveUsersAsync(int recordCount, int skipCount, object userState) {
-            if ((this.onBeginGetInActiveUsersDelegate == null)) {
-                this.onBeginGetInActiveUsersDelegate = new BeginOperationDelegate(this.OnBeginGetInActiveUsers);
-            }
-            if ((this.onEndGetInActiveUsersDelegate == null)) {
-                this.onEndGetInActiveUsersDelegate = new EndOperationDelegate(this.OnEndGetInActiveUsers);
-            }
-            if ((this.onGetInActiveUsersCompletedDelegate == null)) {
-                this.onGetInActiveUsersCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetInActiveUsersCompleted);
-            }
-            base.InvokeAsync(this.onBeginGetInActiveUsersDelegate, new object[] {recordCount, skipCount}, this.onEndGetInActiveUsersDelegate, this.onGetInActiveUsersCompletedDelegate, userState);
         }
 
         /// <remarks/>
@@ -882,43 +574,6 @@ namespace FendeVik {
             return base.Channel.EndGetUserAccountActivationByActivationCode(result);
         }
 
-        private System.IAsyncResult OnBeginGetUserAccountActivationByActivationCode(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            string activationCode = ((string)(inValues[0]));
-            return this.BeginGetUserAccountActivationByActivationCode(activationCode, callback, asyncState);
-        }
-
-        private object[] OnEndGetUserAccountActivationByActivationCode(System.IAsyncResult result) {
-            UserAccountActivationDTO retVal = this.EndGetUserAccountActivationByActivationCode(result);
-            return new object[] {
-                    retVal};
-        }
-
-        private void OnGetUserAccountActivationByActivationCodeCompleted(object state) {
-            if ((this.GetUserAccountActivationByActivationCodeCompleted != null)) {
-                System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUserAccountActivationByActivationCodeCompleted(this, new GetUserAccountActivationByActivationCodeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
-
-        /// <remarks/>
-        public void GetUserAccountActivationByActivationCodeAsync(string activationCode) {
-            this.GetUserAccountActivationByActivationCodeAsync(activationCode, null);
-        }
-
-        /// <remarks/>
-        public void GetUserAccountActivationByActivationCodeAsync(string activationCode, object userState) {
-            if ((this.onBeginGetUserAccountActivationByActivationCodeDelegate == null)) {
-                this.onBeginGetUserAccountActivationByActivationCodeDelegate = new BeginOperationDelegate(this.OnBeginGetUserAccountActivationByActivationCode);
-            }
-            if ((this.onEndGetUserAccountActivationByActivationCodeDelegate == null)) {
-                this.onEndGetUserAccountActivationByActivationCodeDelegate = new EndOperationDelegate(this.OnEndGetUserAccountActivationByActivationCode);
-            }
-            if ((this.onGetUserAccountActivationByActivationCodeCompletedDelegate == null)) {
-                this.onGetUserAccountActivationByActivationCodeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUserAccountActivationByActivationCodeCompleted);
-            }
-            base.InvokeAsync(this.onBeginGetUserAccountActivationByActivationCodeDelegate, new object[] {activationCode}, this.onEndGetUserAccountActivationByActivationCodeDelegate, this.onGetUserAccountActivationByActivationCodeCompletedDelegate, userState);
-        }
-
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginGetUserAccountActivationByUserID(int userID, System.AsyncCallback callback, object asyncState) {
@@ -929,43 +584,6 @@ namespace FendeVik {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public UserAccountActivationDTO[] EndGetUserAccountActivationByUserID(System.IAsyncResult result) {
             return base.Channel.EndGetUserAccountActivationByUserID(result);
-        }
-
-        private System.IAsyncResult OnBeginGetUserAccountActivationByUserID(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int userID = ((int)(inValues[0]));
-            return this.BeginGetUserAccountActivationByUserID(userID, callback, asyncState);
-        }
-
-        private object[] OnEndGetUserAccountActivationByUserID(System.IAsyncResult result) {
-            UserAccountActivationDTO[] retVal = this.EndGetUserAccountActivationByUserID(result);
-            return new object[] {
-                    retVal};
-        }
-
-        private void OnGetUserAccountActivationByUserIDCompleted(object state) {
-            if ((this.GetUserAccountActivationByUserIDCompleted != null)) {
-                System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetUserAccountActivationByUserIDCompleted(this, new GetUserAccountActivationByUserIDCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
-            }
-        }
-
-        /// <remarks/>
-        public void GetUserAccountActivationByUserIDAsync(int userID) {
-            this.GetUserAccountActivationByUserIDAsync(userID, null);
-        }
-
-        /// <remarks/>
-        public void GetUserAccountActivationByUserIDAsync(int userID, object userState) {
-            if ((this.onBeginGetUserAccountActivationByUserIDDelegate == null)) {
-                this.onBeginGetUserAccountActivationByUserIDDelegate = new BeginOperationDelegate(this.OnBeginGetUserAccountActivationByUserID);
-            }
-            if ((this.onEndGetUserAccountActivationByUserIDDelegate == null)) {
-                this.onEndGetUserAccountActivationByUserIDDelegate = new EndOperationDelegate(this.OnEndGetUserAccountActivationByUserID);
-            }
-            if ((this.onGetUserAccountActivationByUserIDCompletedDelegate == null)) {
-                this.onGetUserAccountActivationByUserIDCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUserAccountActivationByUserIDCompleted);
-            }
-            base.InvokeAsync(this.onBeginGetUserAccountActivationByUserIDDelegate, new object[] {userID}, this.onEndGetUserAccountActivationByUserIDDelegate, this.onGetUserAccountActivationByUserIDCompletedDelegate, userState);
         }
 
         /// <remarks/>
@@ -1026,42 +644,6 @@ namespace FendeVik {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public void EndUpdateUserPreference(System.IAsyncResult result) {
             base.Channel.EndUpdateUserPreference(result);
-        }
-
-        private System.IAsyncResult OnBeginUpdateUserPreference(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            FendeVik.UserPreferenceDTO UserPreferenceDTO = ((FendeVik.UserPreferenceDTO)(inValues[0]));
-            return this.BeginUpdateUserPreference(UserPreferenceDTO, callback, asyncState);
-        }
-
-        private object[] OnEndUpdateUserPreference(System.IAsyncResult result) {
-            this.EndUpdateUserPreference(result);
-            return null;
-        }
-
-        private void OnUpdateUserPreferenceCompleted(object state) {
-            if ((this.UpdateUserPreferenceCompleted != null)) {
-                System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IUserAccount>.InvokeAsyncCompletedEventArgs)(state));
-                this.UpdateUserPreferenceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
-            }
-        }
-
-        /// <remarks/>
-        public void UpdateUserPreferenceAsync(FendeVik.UserPreferenceDTO UserPreferenceDTO) {
-            this.UpdateUserPreferenceAsync(UserPreferenceDTO, null);
-        }
-
-        /// <remarks/>
-        public void UpdateUserPreferenceAsync(FendeVik.UserPreferenceDTO UserPreferenceDTO, object userState) {
-            if ((this.onBeginUpdateUserPreferenceDelegate == null)) {
-                this.onBeginUpdateUserPreferenceDelegate = new BeginOperationDelegate(this.OnBeginUpdateUserPreference);
-            }
-            if ((this.onEndUpdateUserPreferenceDelegate == null)) {
-                this.onEndUpdateUserPreferenceDelegate = new EndOperationDelegate(this.OnEndUpdateUserPreference);
-            }
-            if ((this.onUpdateUserPreferenceCompletedDelegate == null)) {
-                this.onUpdateUserPreferenceCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateUserPreferenceCompleted);
-            }
-            base.InvokeAsync(this.onBeginUpdateUserPreferenceDelegate, new object[] {UserPreferenceDTO}, this.onEndUpdateUserPreferenceDelegate, this.onUpdateUserPreferenceCompletedDelegate, userState);
         }
 
         /// <remarks/>

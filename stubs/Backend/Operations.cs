@@ -27,8 +27,7 @@ namespace Backend
         /// <summary>Total prize money per contest and currency, plus rows with ContestID 0 summing all of them. No ids asked: open and upcoming contests.</summary>
         public ContestCurrencyPrizeDTO[] GetContestPrizeForAllContests(ContestCurrencyPrizeDTO[] contestIds)
         {
-            var ids = contestIds?.Select(c => c.ContestID).ToList();
-            if (ids == null || ids.Count == 0) ids = GetOpenContests().Concat(GetUpComingContests()).Select(c => c.PKID).ToList();
+            var ids = contestIds.Select(c => c.ContestID).ToList();
             var rows = s.Prizes.Where(p => ids.Contains(p.ContestID)).Join(s.Countries, p => p.ContestCountryID, c => c.PKID, (p, c) => (p.ContestID, c.CurrencySymbol, p.PrizeAmount)).ToList();
             return rows.GroupBy(r => (r.ContestID, r.CurrencySymbol)).Select(g => new ContestCurrencyPrizeDTO { ContestID = g.Key.ContestID, CurrencySymbol = g.Key.CurrencySymbol, PrizeAmount = g.Sum(r => r.PrizeAmount) })
                 .Concat(rows.GroupBy(r => r.CurrencySymbol).Select(g => new ContestCurrencyPrizeDTO { ContestID = 0, CurrencySymbol = g.Key, PrizeAmount = g.Sum(r => r.PrizeAmount) })).ToArray();

@@ -28,14 +28,13 @@ namespace Backend
         public DateTime RewardTime { get; set; }
     }
 
-    /// <summary>A referred user who has entered a contest; Status 0 = pending.</summary>
+    /// <summary>A referred user who has entered a contest.</summary>
     public class ReferralRequest
     {
         public int PKID { get; set; }
         public int UserID { get; set; }
         public int ReferrerUserID { get; set; }
         public DateTime RequestTime { get; set; }
-        public int Status { get; set; }
     }
 
     public class Store

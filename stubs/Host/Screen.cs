@@ -81,8 +81,6 @@ namespace Host
         static readonly object subscriber = new object();
         /// <summary>Answers given in order to the dialogs that come next (see Dialog.Answer).</summary>
         public static readonly ConcurrentQueue<string> Answers = new ConcurrentQueue<string>();
-        /// <summary>If set, asked first for each new dialog; a non-null return answers it.</summary>
-        public static Func<Dialog, string> AutoAnswer;
         public static event Action<Dialog> Shown;
 
         public static IReadOnlyList<Dialog> Pending { get { lock (pending) return pending.ToList(); } }
@@ -135,9 +133,7 @@ namespace Host
         static void Show(Dialog d)
         {
             lock (pending) pending.Add(d);
-            string auto = AutoAnswer?.Invoke(d);
-            if (auto == null && Answers.TryDequeue(out string queued)) auto = queued;
-            if (auto != null) { Screen.Say("(" + d.Kind + " \"" + d.Title + "\" answered: " + auto + ")"); d.Answer(auto); return; }
+            if (Answers.TryDequeue(out string auto)) { Screen.Say("(" + d.Kind + " \"" + d.Title + "\" answered: " + auto + ")"); d.Answer(auto); return; }
             Shown?.Invoke(d);
         }
     }

@@ -9,7 +9,13 @@ namespace AlviVio.Services
         /// </summary>
         private static ContestFileServiceClient contestFileServiceClient = (ContestFileServiceClient)ServiceHelper.GetServiceClient(ServiceHelper.ServiceType.ContestFileService);
 
-        public static Task<string> UploadFile(byte[] fileData, int contestType) =>
-            ServiceCall.Run(h => contestFileServiceClient.UploadFileCompleted += h, h => contestFileServiceClient.UploadFileCompleted -= h, s => contestFileServiceClient.UploadFileAsync(fileData, contestType, s), (UploadFileCompletedEventArgs e) => e.Result);
+        public static Task<string> UploadFile(byte[] fileData, int contestType)
+        {
+            return ServiceCall.Run(
+                h => contestFileServiceClient.UploadFileCompleted += h,
+                h => contestFileServiceClient.UploadFileCompleted -= h,
+                s => contestFileServiceClient.UploadFileAsync(fileData, contestType, s),
+                (UploadFileCompletedEventArgs e) => e.Result);
+        }
     }
 }

@@ -19,16 +19,40 @@ namespace AlviVio.Services
             return DateTime.UtcNow;
         }
 
-        public static Task<MultiLangTranslationDataDTO[]> GetAllMultiLangTranslationDataList() =>
-            ServiceCall.Run(h => contestFrameWorkServiceClient.GetAllMultiLangTranslationDataListCompleted += h, h => contestFrameWorkServiceClient.GetAllMultiLangTranslationDataListCompleted -= h, s => contestFrameWorkServiceClient.GetAllMultiLangTranslationDataListAsync(s), (GetAllMultiLangTranslationDataListCompletedEventArgs e) => e.Result);
+        public static Task<MultiLangTranslationDataDTO[]> GetAllMultiLangTranslationDataList()
+        {
+            return ServiceCall.Run(
+                h => contestFrameWorkServiceClient.GetAllMultiLangTranslationDataListCompleted += h,
+                h => contestFrameWorkServiceClient.GetAllMultiLangTranslationDataListCompleted -= h,
+                s => contestFrameWorkServiceClient.GetAllMultiLangTranslationDataListAsync(s),
+                (GetAllMultiLangTranslationDataListCompletedEventArgs e) => e.Result);
+        }
 
-        public static Task<DateTime> GetDateTimeUTCNow() =>
-            ServiceCall.Run(h => contestFrameWorkServiceClient.GetDateTimeUTCNowCompleted += h, h => contestFrameWorkServiceClient.GetDateTimeUTCNowCompleted -= h, s => contestFrameWorkServiceClient.GetDateTimeUTCNowAsync(s), (GetDateTimeUTCNowCompletedEventArgs e) => e.Result);
+        public static Task<DateTime> GetDateTimeUTCNow()
+        {
+            return ServiceCall.Run(
+                h => contestFrameWorkServiceClient.GetDateTimeUTCNowCompleted += h,
+                h => contestFrameWorkServiceClient.GetDateTimeUTCNowCompleted -= h,
+                s => contestFrameWorkServiceClient.GetDateTimeUTCNowAsync(s),
+                (GetDateTimeUTCNowCompletedEventArgs e) => e.Result);
+        }
 
-        public static Task<AppVersionDTO> GetLatestVersionDetails(AppMetaDataDTO appMetaDataDTO) =>
-            ServiceCall.Run(h => contestFrameWorkServiceClient.GetLatestVersionDetailsCompleted += h, h => contestFrameWorkServiceClient.GetLatestVersionDetailsCompleted -= h, s => contestFrameWorkServiceClient.GetLatestVersionDetailsAsync(appMetaDataDTO, s), (GetLatestVersionDetailsCompletedEventArgs e) => e.Result);
+        public static Task<AppVersionDTO> GetLatestVersionDetails(AppMetaDataDTO appMetaDataDTO)
+        {
+            return ServiceCall.Run(
+                h => contestFrameWorkServiceClient.GetLatestVersionDetailsCompleted += h,
+                h => contestFrameWorkServiceClient.GetLatestVersionDetailsCompleted -= h,
+                s => contestFrameWorkServiceClient.GetLatestVersionDetailsAsync(appMetaDataDTO, s),
+                (GetLatestVersionDetailsCompletedEventArgs e) => e.Result);
+        }
 
-        public static Task<ResourceLanguageDTO[]> GetResourceLanguageListByLanguageID(int languageID) =>
-            ServiceCall.Run(h => contestFrameWorkServiceClient.GetResourceLanguageListByLanguageIDCompleted += h, h => contestFrameWorkServiceClient.GetResourceLanguageListByLanguageIDCompleted -= h, s => contestFrameWorkServiceClient.GetResourceLanguageListByLanguageIDAsync(languageID, s), (GetResourceLanguageListByLanguageIDCompletedEventArgs e) => e.Result);
+        public static Task<ResourceLanguageDTO[]> GetResourceLanguageListByLanguageID(int languageID)
+        {
+            return ServiceCall.Run(
+                h => contestFrameWorkServiceClient.GetResourceLanguageListByLanguageIDCompleted += h,
+                h => contestFrameWorkServiceClient.GetResourceLanguageListByLanguageIDCompleted -= h,
+                s => contestFrameWorkServiceClient.GetResourceLanguageListByLanguageIDAsync(languageID, s),
+                (GetResourceLanguageListByLanguageIDCompletedEventArgs e) => e.Result);
+        }
     }
 }

@@ -10,10 +10,22 @@ namespace AlviVio.Services
         /// </summary>
         private static FendeVik.EmailServiceClient emailServiceClient = (FendeVik.EmailServiceClient)ServiceHelper.GetServiceClient(ServiceHelper.ServiceType.EmailService);
 
-        public static Task<bool> SendMailToUserByParticipantIDAndMailType(int participantID, int mailTemplateTypeID) =>
-            ServiceCall.Run(h => emailServiceClient.SendMailToUserByParticipantIDAndMailTypeCompleted += h, h => emailServiceClient.SendMailToUserByParticipantIDAndMailTypeCompleted -= h, s => emailServiceClient.SendMailToUserByParticipantIDAndMailTypeAsync(participantID, mailTemplateTypeID, s), (SendMailToUserByParticipantIDAndMailTypeCompletedEventArgs e) => e.Result);
+        public static Task<bool> SendMailToUserByParticipantIDAndMailType(int participantID, int mailTemplateTypeID)
+        {
+            return ServiceCall.Run(
+                h => emailServiceClient.SendMailToUserByParticipantIDAndMailTypeCompleted += h,
+                h => emailServiceClient.SendMailToUserByParticipantIDAndMailTypeCompleted -= h,
+                s => emailServiceClient.SendMailToUserByParticipantIDAndMailTypeAsync(participantID, mailTemplateTypeID, s),
+                (SendMailToUserByParticipantIDAndMailTypeCompletedEventArgs e) => e.Result);
+        }
 
-        public static Task<bool> SendUserAccountActivationTypeMail(UserAccountActivationDTO userAccountActivationDTO) =>
-            ServiceCall.Run(h => emailServiceClient.SendUserAccountActivationTypeMailCompleted += h, h => emailServiceClient.SendUserAccountActivationTypeMailCompleted -= h, s => emailServiceClient.SendUserAccountActivationTypeMailAsync(userAccountActivationDTO, s), (SendUserAccountActivationTypeMailCompletedEventArgs e) => e.Result);
+        public static Task<bool> SendUserAccountActivationTypeMail(UserAccountActivationDTO userAccountActivationDTO)
+        {
+            return ServiceCall.Run(
+                h => emailServiceClient.SendUserAccountActivationTypeMailCompleted += h,
+                h => emailServiceClient.SendUserAccountActivationTypeMailCompleted -= h,
+                s => emailServiceClient.SendUserAccountActivationTypeMailAsync(userAccountActivationDTO, s),
+                (SendUserAccountActivationTypeMailCompletedEventArgs e) => e.Result);
+        }
     }
 }

@@ -90,10 +90,6 @@ namespace AlviVio.Views
 							MenuPages.Add(id, new NavigationPage(new OpenContest()));
 							break;
 						}
-					case (int)MenuType.SpinWheelGame: {
-							MenuPages.Add(id, new NavigationPage(new SpinWheel()));
-							break;
-						}
 					case (int)MenuType.QRCode: {
 							await Browser.OpenAsync(new Uri(string.Format("https://play.google.com/store/apps/details?id={0}", "com.example.codereader")), BrowserLaunchMode.SystemPreferred);
 							break;
@@ -114,13 +110,13 @@ namespace AlviVio.Views
 				}
 			}
 
-			// The store, rating and share actions are never added to MenuPages, so they skip this
-			// block; any other id without a page of its own leaves the current page as it is.
+			// The store, rating and share actions are never added to MenuPages, so they must skip
+			// this block; indexing MenuPages with their ids would throw.
 			if (id != (int)MenuType.ShareApp && id != (int)MenuType.RateUs && id != (int)MenuType.QRCode) {
 				if (isNavigation) {
 					await Navigation.PushAsync(navigationPage);
 				} else {
-					MenuPages.TryGetValue(id, out var p);
+					var p = MenuPages[id];
 
 					Helper.CurrentMenuID = id;
 

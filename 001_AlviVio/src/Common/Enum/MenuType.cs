@@ -13,7 +13,6 @@ namespace AlviVio.Common.Enum
         Event = 5,
         MyParticipently = 6,
         GuardPoint = 7,
-        SpinWheelGame = 8,
         Login = 9,
         Profile = 10,
         Setting = 11,
