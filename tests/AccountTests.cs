@@ -12,7 +12,6 @@ namespace Tests
 {
     public class AccountTests
     {
-        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N")[..8];
         static string Text(string key) => AppSession.Data(d => d.Texts[1][key]);
 
         /// <summary>Account settings from the menu; the n-th Edit button (0 personal info, 1 prize, 2 email preferences).</summary>
@@ -25,18 +24,6 @@ namespace Tests
             return screen;
         }
 
-        static async Task SignIn(string setting, string user, string provider)
-        {
-            Environment.SetEnvironmentVariable(setting, user);
-            try
-            {
-                await Screen.WaitForPageAsync<Login>();
-                await Screen.TapAsync("Continue with " + provider);
-                await Screen.WaitForPageAsync<HomePage>();
-            }
-            finally { Environment.SetEnvironmentVariable(setting, null); }
-        }
-
         static async Task Until(Func<bool> done, int tries = 300)
         {
             for (int i = 0; i < tries && !done(); i++) await Task.Delay(30);
@@ -47,11 +34,11 @@ namespace Tests
         [InlineData("ALVIVIO_GOOGLE_USER", "Google", true)]
         public async Task SigningInFromTheMenuRegistersANewUserAndReturnsHome(string setting, string provider, bool emailVerified)
         {
-            string email = Unique("new") + "@example.com", picture = Path.Combine(Path.GetTempPath(), email + ".jpg");
+            string email = AppSession.Unique("new") + "@example.com", picture = Path.Combine(Path.GetTempPath(), email + ".jpg");
             File.WriteAllBytes(picture, new byte[] { 1, 2, 3 });
             await AppSession.StartAsync();
             await AppSession.MenuAsync("Login / Register");
-            await SignIn(setting, provider == "Facebook" ? $"{Unique("fb-")};{email};Nina;Fox" : $"Nina Fox;{email};{new Uri(picture)}", provider);
+            await AppSession.SignInAsync<HomePage>(setting, provider == "Facebook" ? $"{AppSession.Unique("fb-")};{email};Nina;Fox" : $"Nina Fox;{email};{new Uri(picture)}", provider);
             var user = AppSession.Data(d => d.Users.Single(u => u.Email == email));
             Assert.Equal((provider, emailVerified, "User"), (user.LoginProvider, user.EmailVerified, user.Role));
             Assert.Equal(user.PKID, await Loop.Run(() => AccountHelper.CurrentUser?.PKID));
@@ -83,7 +70,7 @@ namespace Tests
             await AppSession.StartAsync();
             await AppSession.OpenAsync(() => new PlayAndWinResult(7));
             await Screen.TapAsync(Text("PlayAndWin_LoginClaimYourVotes"));
-            await SignIn("ALVIVIO_FACEBOOK_USER", $"{user.UniqueIdentifier};{user.Email};Test;User", "Facebook");
+            await AppSession.SignInAsync<HomePage>("ALVIVIO_FACEBOOK_USER", $"{user.UniqueIdentifier};{user.Email};Test;User", "Facebook");
             Assert.Equal(before + paid, Balance());
             Assert.False(await Loop.Run(() => Xamarin.Forms.Application.Current.Properties.ContainsKey("RewardVotes")));
         }
@@ -92,7 +79,7 @@ namespace Tests
         public async Task MyAccountShowsTheNameBalanceAndEntries()
         {
             var user = AppSession.NewUser();
-            string entry = Unique("Entry ");
+            string entry = AppSession.Unique("Entry ");
             AppSession.Data(d =>
             {
                 new Backend.ContestGameService(d).AssignRewards(new AssignRewardDTO { UserID = user.PKID, RewardVotes = 42, RewardType = 1 });
@@ -168,7 +155,7 @@ namespace Tests
         {
             var user = AppSession.NewUser(u => { u.AlternateEmail = "old@example.org"; u.AlternateEmailVerified = true; });
             AppSession.Data(d => { d.Activations.Add(new UserAccountActivationDTO { PKID = Backend.Store.NextID(d.Activations, a => a.PKID), UserID = user.PKID, AccountActivationField = 2, ActivationCode = "old", SentTime = d.Now }); return 0; });
-            string email = Unique("alt") + "@example.org";
+            string email = AppSession.Unique("alt") + "@example.org";
             await AppSession.StartAsync(user.PKID);
             await AccountSettings(edit: 0);
             await Screen.WaitForPageAsync<EditPersonalInfo>();

@@ -56,11 +56,26 @@ namespace Tests
             }
         }
 
+        public static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N")[..8];
+
+        /// <summary>On the Login page, signs in with that provider's stand-in set to the user, and waits for the page Login hands on to.</summary>
+        public static async Task SignInAsync<T>(string setting, string user, string provider) where T : Page
+        {
+            Environment.SetEnvironmentVariable(setting, user);
+            try
+            {
+                await Screen.WaitForPageAsync<AlviVio.Views.Account.Login>();
+                await Screen.TapAsync("Continue with " + provider);
+                await Screen.WaitForPageAsync<T>();
+            }
+            finally { Environment.SetEnvironmentVariable(setting, null); }
+        }
+
         /// <summary>Registers a Facebook user of its own in the back end's data; given votes, with that balance, the
         /// wheel spun and the votes claimed that many minutes ago.</summary>
         public static UserAccountDTO NewUser(Action<UserAccountDTO> set = null, int? votes = null, int spunMinutesAgo = 600, int claimedMinutesAgo = 600) => Data(d =>
         {
-            string id = "fb-" + Guid.NewGuid().ToString("N")[..8];
+            string id = Unique("fb-");
             var u = new UserAccountDTO { UniqueIdentifier = id, Email = id + "@example.com", FirstName = "Test", LastName = id, LoginProvider = "Facebook", Role = "User", Active = true, Verified = true };
             set?.Invoke(u);
             new Backend.UserAccount(d).RegisterUser(u);

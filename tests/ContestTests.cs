@@ -57,7 +57,7 @@ namespace Tests
         [Fact]
         public async Task EnteringAContestWithAPhotoRegistersItAndShowsItInMyEntries()
         {
-            string name = "Entry " + Guid.NewGuid().ToString("N")[..8], email = name.Replace(" ", "") + "@example.com";
+            string name = AppSession.Unique("Entry "), email = name.Replace(" ", "") + "@example.com";
             int user = AppSession.Data(d =>
             {
                 var u = new UserAccountDTO { UniqueIdentifier = email, Email = email, FirstName = "Test", LoginProvider = "Google", Active = true };
@@ -105,14 +105,7 @@ namespace Tests
             await AppSession.OpenAsync(() => new ContestDetails(contest));
             await Screen.WaitForTextAsync("Enter the contest");
             await Screen.TapAsync("Enter the contest");
-            await Screen.WaitForPageAsync<AlviVio.Views.Account.Login>();
-            Environment.SetEnvironmentVariable("ALVIVIO_FACEBOOK_USER", $"{user.UniqueIdentifier};{user.Email};Test;User");
-            try
-            {
-                await Screen.TapAsync("Continue with Facebook");
-                await Screen.WaitForPageAsync<Participate>();
-            }
-            finally { Environment.SetEnvironmentVariable("ALVIVIO_FACEBOOK_USER", null); }
+            await AppSession.SignInAsync<Participate>("ALVIVIO_FACEBOOK_USER", $"{user.UniqueIdentifier};{user.Email};Test;User", "Facebook");
             Assert.Equal(user.PKID, await Loop.Run(() => AccountHelper.CurrentUser?.PKID));
         }
 

@@ -24,7 +24,7 @@ namespace Backend
             return prizes;
         }
 
-        /// <summary>Total prize money per contest and currency, plus rows with ContestID 0 summing all of them. No ids asked: open and upcoming contests.</summary>
+        /// <summary>Total prize money per asked contest and currency, plus rows with ContestID 0 summing all of them.</summary>
         public ContestCurrencyPrizeDTO[] GetContestPrizeForAllContests(ContestCurrencyPrizeDTO[] contestIds)
         {
             var ids = contestIds.Select(c => c.ContestID).ToList();
