@@ -76,6 +76,7 @@ namespace AlviVio.Common
             {
                 string userAccountData = Helper.GetXMLStringByObject(userAccountDTO);
                 Application.Current.Properties["UserAccount"] = userAccountData;
+                CurrentUserData = userAccountData;
             }
             catch(Exception exception)
             {
