@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 
 namespace AlviVio.Common
@@ -19,8 +20,31 @@ namespace AlviVio.Common
         /// <param name="contestContainer"></param>
         public static void SetContestTimer(StackLayout contestContainer)
         {
+            object token = new object();
+            lock (contestTimers)
+            {
+                contestTimers.Remove(contestContainer);
+                contestTimers.Add(contestContainer, token);
+            }
+            bool wasAttached = false;
             Device.StartTimer(TimeSpan.FromSeconds(0.01666666753590107), () =>
             {
+                object current;
+                lock (contestTimers)
+                {
+                    if (!contestTimers.TryGetValue(contestContainer, out current) || current != token)
+                        return false;
+                }
+                if (IsAttached(contestContainer))
+                    wasAttached = true;
+                else if (wasAttached)
+                {
+                    lock (contestTimers)
+                    {
+                        contestTimers.Remove(contestContainer);
+                    }
+                    return false;
+                }
                 foreach (View element in contestContainer.Children)
                 {
                     if (element.GetType() == typeof(Frame))
@@ -44,6 +68,15 @@ namespace AlviVio.Common
                 }
                 return true;
             });
+        }
+
+        private static readonly ConditionalWeakTable<StackLayout, object> contestTimers = new ConditionalWeakTable<StackLayout, object>();
+
+        private static bool IsAttached(Element element)
+        {
+            while (element.Parent != null)
+                element = element.Parent;
+            return element is Application;
         }
     }
 }

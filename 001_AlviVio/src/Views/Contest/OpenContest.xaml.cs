@@ -25,10 +25,13 @@ namespace AlviVio.Views.Contest
             topMenuContainer.Content = AddTopMenu();
             AddVotebalance(voteBalanceContainer);
             // Contests load only while the list is empty, so coming back to this page keeps the
-            // existing frames instead of appending a second copy. The menu and vote balance above
-            // are rebuilt on every appearance.
+            // existing frames instead of appending a second copy, and restarts their countdown,
+            // which stops once the page is left. The menu and vote balance above are rebuilt on
+            // every appearance.
             if (mainConatiner.Children.Count == 0)
                 LoadContestCommand.Execute(null);
+            else
+                ControlHelper.SetContestTimer(mainConatiner);
         }
         #endregion
 
