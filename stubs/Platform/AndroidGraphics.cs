@@ -5,7 +5,7 @@ using SkiaSharp;
 
 namespace Android.Graphics
 {
-    public class Bitmap
+    public class Bitmap : System.IDisposable
     {
         public enum CompressFormat
         {
@@ -33,6 +33,17 @@ namespace Android.Graphics
         public bool Compress(CompressFormat format, int quality, Stream stream)
         {
             return skBitmap.Encode(stream, SKEncodedImageFormat.Jpeg, quality);
+        }
+
+        /// <summary>Frees the pixels; the bitmap can't be drawn or encoded after this.</summary>
+        public void Recycle()
+        {
+            skBitmap.Dispose();
+        }
+
+        public void Dispose()
+        {
+            skBitmap.Dispose();
         }
     }
 

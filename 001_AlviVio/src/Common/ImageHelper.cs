@@ -72,11 +72,12 @@ namespace AlviVio.Common
 
                     // The scaled copy is re-encoded as JPEG at quality 100, so a PNG input comes
                     // back as JPEG.
-                    Android.Graphics.Bitmap outputImage = Android.Graphics.Bitmap.CreateScaledBitmap(test, width, height, false);
+                    using (Android.Graphics.Bitmap outputImage = Android.Graphics.Bitmap.CreateScaledBitmap(test, width, height, false))
                     using (var stream = new System.IO.MemoryStream())
                     {
                         outputImage.Compress(Android.Graphics.Bitmap.CompressFormat.Jpeg, 100, stream);
                         returnValue = stream.ToArray();
+                        outputImage.Recycle();
                     }
 
                 }
@@ -85,6 +86,8 @@ namespace AlviVio.Common
                     returnValue = imageData;
                 }
 
+                test.Recycle();
+                test.Dispose();
                 return returnValue;
             }
             catch (Exception exception)
