@@ -223,6 +223,7 @@ namespace AlviVio.ViewModels
             {
                 if (string.IsNullOrWhiteSpace(this.PageTitle))
                 {
+                    tapGestureRecognizer.Tapped -= TapGestureRecognizer_Tapped;
                     tapGestureRecognizer.Tapped += TapGestureRecognizer_Tapped;
                     IsBusy = true;
                     ParticipantList participantList = (ParticipantList)sender;
@@ -265,6 +266,7 @@ namespace AlviVio.ViewModels
                     if (IsParticipantList)
                     {
                         StackLayout participantListContainer = (StackLayout)participantList.FindByName("participantListContainer");
+                        participantListContainer.Children.Clear();
                         // Not awaited: entries fill in after IsBusy has already been cleared in
                         // the finally block.
                         LoadParticipants(participantList.ListType, participantList.ContestID, 0, participantListContainer, false);
