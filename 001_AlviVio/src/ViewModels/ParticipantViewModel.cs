@@ -48,6 +48,7 @@ namespace AlviVio.ViewModels
         private string contestStatusClosedText;
         private string seeOngoingContestsText;
         private int contestID;
+        private int countdownVersion;
         #endregion
 
         #region Public Properties
@@ -650,14 +651,11 @@ namespace AlviVio.ViewModels
                                 Frame voteButtonFrame = (Frame)participant.FindByName("voteButtonFrame");
                                 voteButtonFrame.Opacity = 0.5;
                                 
-                                // Ticks about 60 times a second and always returns true, so the
-                                // timer keeps running after the page is left. The countdown uses
+                                // Ticks about 60 times a second until the page is left, and is
+                                // started again when the page reappears. The countdown uses
                                 // device time, not server time.
-                                Device.StartTimer(TimeSpan.FromSeconds(1f / 60), () =>
-                                {
-                                    voteStartTimeLeft.Text = Helper.GetRemainingTime(ParticipantData.Contest.VotingStartDate, System.DateTime.UtcNow);
-                                    return true;
-                                });
+                                participant.Disappearing += (s, e) => countdownVersion++;
+                                StartVoteStartCountdown(voteStartTimeLeft);
                             }
                         }
                         if (IsCurrentUserEntry)
@@ -679,6 +677,10 @@ namespace AlviVio.ViewModels
                         this.SeeOngoingContestsText = Translation.GetString("Global_SeeOngoingContests");
                     }
                 }
+                else if (IsVotingNotStarted)
+                {
+                    StartVoteStartCountdown((Label)((Participant)sender).FindByName("voteStartTimeLeft"));
+                }
             }
             catch (System.Exception ex)
             {
@@ -688,6 +690,23 @@ namespace AlviVio.ViewModels
             {
                 IsBusy = false;
             }
+        }
+        #endregion
+
+        #region Private Methods
+
+        private void StartVoteStartCountdown(Label voteStartTimeLeft)
+        {
+            int version = countdownVersion;
+            Device.StartTimer(TimeSpan.FromSeconds(1f / 60), () =>
+            {
+                if (version != countdownVersion)
+                {
+                    return false;
+                }
+                voteStartTimeLeft.Text = Helper.GetRemainingTime(ParticipantData.Contest.VotingStartDate, System.DateTime.UtcNow);
+                return true;
+            });
         }
         #endregion
     }
