@@ -215,12 +215,9 @@ namespace AlviVio.ViewModels
                     }
                 }
 
-                // Neither flag is cleared here, so each stays true once set. If the list was
-                // filled on an earlier appearance and is empty now, both end up true.
-                if (reedemList.Count > 0)
-                    IsShowExist = true;
-                else
-                    IsRecordNotExist = true;
+                // Both flags are set on every appearance, so exactly one of them is true.
+                IsShowExist = reedemList.Count > 0;
+                IsRecordNotExist = reedemList.Count == 0;
             }
             catch (Exception ex)
             {
