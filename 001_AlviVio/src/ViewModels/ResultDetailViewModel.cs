@@ -120,6 +120,8 @@ namespace AlviVio.ViewModels
                 {
                     // Subscribed before any await, so frames built below already have working
                     // taps.
+                    tapGestureRecognizer.Tapped -= TapGestureRecognizer_Tapped;
+                    tapGestureRecognizerLabel.Tapped -= TapGestureRecognizerLabel_Tapped;
                     tapGestureRecognizer.Tapped += TapGestureRecognizer_Tapped;
                     tapGestureRecognizerLabel.Tapped += TapGestureRecognizerLabel_Tapped;
 
