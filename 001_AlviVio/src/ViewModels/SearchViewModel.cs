@@ -107,6 +107,7 @@ namespace AlviVio.ViewModels
                 // handler from being subscribed twice.
                 if (ContestList == null)
                 {
+                    tapGestureRecognizer.Tapped -= TapGestureRecognizer_Tapped;
                     tapGestureRecognizer.Tapped += TapGestureRecognizer_Tapped;
                     IsBusy = true;
                     Search searchPage = (Search)sender;
@@ -114,21 +115,21 @@ namespace AlviVio.ViewModels
 
                     ContestDTO[] contestDTOs = await ContestServiceAsync.GetAllContests();
 
-                    // Fills the backing field directly so that only the assignment to ContestList
+                    // Builds the list locally so that only the assignment to ContestList
                     // below raises the change event.
-                    contestList = new List<SelectListModel>();
+                    var contests = new List<SelectListModel>();
                     // The entry at index 0 is "all contests" with the value -1, and it is selected
                     // by default.
-                    contestList.Add(new SelectListModel { Text = Translation.GetString("Search_AllContests"), Value = -1 });
+                    contests.Add(new SelectListModel { Text = Translation.GetString("Search_AllContests"), Value = -1 });
                     SelectedIndex = 0;
 
                     foreach (var contest in contestDTOs)
                     {
                         // Only active contests are offered.
                         if(contest.Active == true)
-                            contestList.Add(new SelectListModel { Text = Helper.GetContestName(contest), Value = contest.PKID });
+                            contests.Add(new SelectListModel { Text = Helper.GetContestName(contest), Value = contest.PKID });
                     }
-                    ContestList = contestList;
+                    ContestList = contests;
                 }
             }
             catch (Exception ex)
