@@ -329,7 +329,9 @@ namespace AlviVio.ViewModels
             }
 
             canvasView.InvalidateSurface();
+            var previous = resourceBitmap;
             resourceBitmap = rotated;
+            previous.Dispose();
         }
 
         void CanvasView_PaintSurface(object sender, SKPaintSurfaceEventArgs args)
