@@ -58,6 +58,18 @@ namespace Tests
             Assert.Null(await Loop.Run(() => AccountHelper.CurrentUser));
         }
 
+        [Fact]
+        public async Task SigningInWithoutANetworkShowsNoInternet()
+        {
+            await AppSession.StartAsync();
+            await AppSession.OpenAsync(() => new Login());
+            Loop.Errors.Clear();
+            Environment.SetEnvironmentVariable("ALVIVIO_OFFLINE", "1");
+            try { await AppSession.SignInAsync<InternetConnection>("ALVIVIO_FACEBOOK_USER", AppSession.Unique("fb-") + ";offline@example.com;Nina;Fox", "Facebook"); }
+            finally { Environment.SetEnvironmentVariable("ALVIVIO_OFFLINE", null); }
+            Assert.Empty(Loop.Errors);
+        }
+
         [Theory]
         [InlineData(false, 7)]
         [InlineData(true, 0)]

@@ -36,6 +36,8 @@ namespace AlviVio.Views.Account
 
         async void OnFacebookLoginComplete(AlviVio.Models.FacebookUser facebookUser, string message)
         {
+            try
+            {
             if (facebookUser != null && !string.IsNullOrWhiteSpace(facebookUser.Id))
             {
                 //Exceutes When Facebook Authentication is Successful
@@ -105,6 +107,11 @@ namespace AlviVio.Views.Account
                 //Execute When User is not Authenticated
                 DependencyService.Get<IAppService>().ShowMessageShort("User is not authenticated");
             }
+            }
+            catch (Exception ex)
+            {
+                ExceptionHelper.LogException(ex);
+            }
             buttonContainer.IsEnabled = true;
             loadingCircle.IsRunning = false;
         }
@@ -119,6 +126,8 @@ namespace AlviVio.Views.Account
 
         async void OnLoginComplete(AlviVio.Models.GoogleUser googleUser, string message)
         {
+            try
+            {
             if (googleUser != null && !string.IsNullOrWhiteSpace(googleUser.Email))
             {
                 //Exceutes When Google Authentication is Successful
@@ -190,6 +199,11 @@ namespace AlviVio.Views.Account
             {
                 //Execute When User is not Authenticated
                 DependencyService.Get<IAppService>().ShowMessageShort("User is not authenticated");
+            }
+            }
+            catch (Exception ex)
+            {
+                ExceptionHelper.LogException(ex);
             }
             buttonContainer.IsEnabled = true;
             loadingCircle.IsRunning = false;
