@@ -16,12 +16,49 @@ namespace AlviVio.Views.Contest
         private int contestPKID;
         private string ContestName = string.Empty;
         private FendeVik.ContestDTO contestDTO;
+        private Label timerLabel;
+        private DateTime timerEndTime;
+        private int timerGeneration;
+        private bool isPageShown;
 
         public ContestDetails(int contestID)
         {
             this.InitializeComponent();
             this.contestPKID = contestID;
             this.BindData(contestID);
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            this.isPageShown = true;
+            if (this.timerLabel != null)
+            {
+                this.StartCountdownTimer();
+            }
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            this.isPageShown = false;
+            this.timerGeneration++;
+        }
+
+        private void StartCountdownTimer()
+        {
+            int generation = ++this.timerGeneration;
+            Device.StartTimer(TimeSpan.FromSeconds(0.01666666753590107), () =>
+            {
+                if (generation != this.timerGeneration)
+                {
+                    return false;
+                }
+
+                this.timerLabel.Text = AlviVio.Common.Helper.GetRemainingTime(this.timerEndTime, DateTime.UtcNow);
+                //true if wants to rerun
+                return true;
+            });
         }
 
         /// <summary>
@@ -234,15 +271,15 @@ namespace AlviVio.Views.Contest
                 // Both checks hold only in the entry, voting and not-started branches.
                 if (labelTime != null && timerdateTime != DateTime.MinValue)
                 {
-                    // Returning true makes the timer run again after every tick for as long as the
-                    // app runs. The first text came from server time, but each tick here uses the
+                    // The timer runs while the page is shown and restarts when it appears again.
+                    // The first text came from server time, but each tick here uses the
                     // device's UtcNow.
-                    Device.StartTimer(TimeSpan.FromSeconds(0.01666666753590107), () =>
+                    this.timerLabel = labelTime;
+                    this.timerEndTime = timerdateTime;
+                    if (this.isPageShown)
                     {
-                        labelTime.Text = AlviVio.Common.Helper.GetRemainingTime(timerdateTime, DateTime.UtcNow);
-                        //true if wants to rerun
-                        return true;
-                    });
+                        this.StartCountdownTimer();
+                    }
                 }
             }
         }
@@ -393,7 +430,6 @@ namespace AlviVio.Views.Contest
                 firstPrizeButton.Clicked += this.PrizeDetailButton_Clicked;
                 firstPrizeContainer.Children.Add(firstPrizeLabel);
                 firstPrizeContainer.Children.Add(firstPrizeButton);
-                firstPrizeContainer.Children.Add(firstPrizeLabel);
                 prizeFrame.Content = firstPrizeContainer;
                 containerStack.Children.Add(prizeFrame);
             }
