@@ -195,6 +195,9 @@ namespace AlviVio.Views.Contest
             catch (Exception exception)
             {
                 ExceptionHelper.LogException(exception);
+                voteLoading.IsVisible = false;
+                voteContainer.IsVisible = true;
+                voteButton.IsEnabled = true;
             }
 
 
