@@ -23,20 +23,27 @@ namespace AlviVio.Views.Contest
 
         private async void playAgainButton_Clicked(object sender, EventArgs e)
         {
-            if (AccountHelper.IsUserAuthenticated)
+            try
             {
-                var dateTimeNow = await ContestFrameWorkServiceAsync.GetDateTimeUTCNow();
-
-                await ContestGameServiceAsync.InsertUpdateUserGameRewards(new UserGameRewardDTO()
+                if (AccountHelper.IsUserAuthenticated)
                 {
-                    UserID = AccountHelper.CurrentUser.PKID,
-                    RewardTotal = 0,
-                    SpinWheelTime = dateTimeNow.AddMinutes(-70),
-                });
-            }
+                    var dateTimeNow = await ContestFrameWorkServiceAsync.GetDateTimeUTCNow();
 
-            await Navigation.PushAsync(new SpinWheel());
-            Navigation.RemovePage(this);
+                    await ContestGameServiceAsync.InsertUpdateUserGameRewards(new UserGameRewardDTO()
+                    {
+                        UserID = AccountHelper.CurrentUser.PKID,
+                        RewardTotal = 0,
+                        SpinWheelTime = dateTimeNow.AddMinutes(-70),
+                    });
+                }
+
+                await Navigation.PushAsync(new SpinWheel());
+                Navigation.RemovePage(this);
+            }
+            catch (Exception ex)
+            {
+                ExceptionHelper.LogException(ex);
+            }
         }
 
         private async void claimButton_Clicked(object sender, EventArgs e)
@@ -92,6 +99,7 @@ namespace AlviVio.Views.Contest
             finally
             {
                 saveLoading.IsVisible = false;
+                claimButton.IsEnabled = true;
             }
         }
 
