@@ -84,6 +84,9 @@ namespace AlviVio.Views.User
             }
             catch (Exception ex)
             {
+                if (this.BindingContext is AccountSettingViewModel busyViewModel)
+                    busyViewModel.IsBusy = false;
+
                 //Display Error Message
                 await DisplayAlert("Error", Constants.genericError, "Ok");
             }
@@ -168,12 +171,15 @@ namespace AlviVio.Views.User
                     await DisplayAlert("Success", messageText, "Ok");
                 }
 
-                // Reached only when no exception is thrown; a failed send still shows the spinner
-                // after the error alert.
+                // Reached only when no exception is thrown; the catch below resets the busy state
+                // otherwise.
                 viewModel.IsBusy = false;
             }
             catch (Exception e)
             {
+                if (this.BindingContext is AccountSettingViewModel busyViewModel)
+                    busyViewModel.IsBusy = false;
+
                 //Display Error Message
                 await DisplayAlert("Error", Constants.genericError, "Ok");
             }
