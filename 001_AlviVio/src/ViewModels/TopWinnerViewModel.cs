@@ -75,6 +75,7 @@ namespace AlviVio.ViewModels
             {
                 if (ListCount == 0)
                 {
+                    tapGestureRecognizer.Tapped -= TapGestureRecognizer_Tapped;
                     tapGestureRecognizer.Tapped += TapGestureRecognizer_Tapped;
 
                     IsBusy = true;
