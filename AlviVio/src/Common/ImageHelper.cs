@@ -31,17 +31,13 @@ namespace AlviVio.Common
 
         public static string GetParticipantImagePath(ParticipantDTO participantDTO, int width, int height)
         {
-            string imagePath = string.Empty;
             // DefaultAppPath already ends in '/', so the path comes out with a double slash.
-            imagePath = Helper.DefaultAppPath + "/Image/GetImage/" + participantDTO.Contest.ContestType + "/" + width + "/" + height + "/" + participantDTO.ProfileImagePath;
-            return imagePath;
+            return Helper.DefaultAppPath + "/Image/GetImage/" + participantDTO.Contest.ContestType + "/" + width + "/" + height + "/" + participantDTO.ProfileImagePath;
         }
 
         public static string GetProfileImagePath(int contestType, int width, int height, string imageName)
         {
-            string imagePath = string.Empty;
-            imagePath = $"{Helper.DefaultAppPath}/Image/GetImage/{contestType}/{width}/{height}/{imageName}";
-            return imagePath;
+            return $"{Helper.DefaultAppPath}/Image/GetImage/{contestType}/{width}/{height}/{imageName}";
         }
 
         /// <summary>
@@ -53,26 +49,26 @@ namespace AlviVio.Common
             byte[] returnValue = null;
             try
             {
-                Android.Graphics.Bitmap test = Android.Graphics.BitmapFactory.DecodeByteArray(imageData, 0, imageData.Length);
-                if (test.Width > 600 || test.Height > 600)
+                Android.Graphics.Bitmap inputImage = Android.Graphics.BitmapFactory.DecodeByteArray(imageData, 0, imageData.Length);
+                if (inputImage.Width > 600 || inputImage.Height > 600)
                 {
                     int width;
                     int height;
 
-                    if (test.Width > test.Height)
+                    if (inputImage.Width > inputImage.Height)
                     {
                         width = 600;
-                        height = Convert.ToInt32((double)((double)600 / Convert.ToDouble(test.Width)) * Convert.ToDouble(test.Height));
+                        height = Convert.ToInt32((600 / Convert.ToDouble(inputImage.Width)) * Convert.ToDouble(inputImage.Height));
                     }
                     else
                     {
                         height = 600;
-                        width = Convert.ToInt32((double)((double)600 / Convert.ToDouble(test.Height)) * Convert.ToDouble(test.Width));
+                        width = Convert.ToInt32((600 / Convert.ToDouble(inputImage.Height)) * Convert.ToDouble(inputImage.Width));
                     }
 
                     // The scaled copy is re-encoded as JPEG at quality 100, so a PNG input comes
                     // back as JPEG.
-                    using (Android.Graphics.Bitmap outputImage = Android.Graphics.Bitmap.CreateScaledBitmap(test, width, height, false))
+                    using (Android.Graphics.Bitmap outputImage = Android.Graphics.Bitmap.CreateScaledBitmap(inputImage, width, height, false))
                     using (var stream = new System.IO.MemoryStream())
                     {
                         outputImage.Compress(Android.Graphics.Bitmap.CompressFormat.Jpeg, 100, stream);
@@ -86,8 +82,8 @@ namespace AlviVio.Common
                     returnValue = imageData;
                 }
 
-                test.Recycle();
-                test.Dispose();
+                inputImage.Recycle();
+                inputImage.Dispose();
                 return returnValue;
             }
             catch (Exception exception)

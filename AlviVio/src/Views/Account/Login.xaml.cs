@@ -58,7 +58,7 @@ namespace AlviVio.Views.Account
                     try
                     {
                         var uploadedUrl = await ContestFileServiceAsync.UploadFile(ImageHelper.GetImageBytesFromURL(new Uri("https://graph.facebook.com/" + facebookUser.Id + "/picture?type=large")), int.MinValue);
-                        ((FendeVik.UserAccountDTO)authenticatedUser).ProfileImagePath = uploadedUrl;
+                        authenticatedUser.ProfileImagePath = uploadedUrl;
                     }
                     catch (Exception x)
                     {
@@ -149,7 +149,7 @@ namespace AlviVio.Views.Account
                         if (googleUser.Picture != null)
                         {
                             var uploadedUrl = await ContestFileServiceAsync.UploadFile(ImageHelper.GetImageBytesFromURL(googleUser.Picture), int.MinValue);
-                            ((FendeVik.UserAccountDTO)authenticatedUser).ProfileImagePath = uploadedUrl;
+                            authenticatedUser.ProfileImagePath = uploadedUrl;
                         }
                     }
                     catch (Exception x)
