@@ -247,14 +247,14 @@ namespace AlviVio.ViewModels
                 Margin = new Thickness(0, 0, 0, 0)
             };
 
-            Grid gird = new Grid
+            Grid grid = new Grid
             {
                 HorizontalOptions = LayoutOptions.FillAndExpand
             };
-            gird.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(70) });
-            gird.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
+            grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(70) });
+            grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
 
-            gird.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Star) });
+            grid.RowDefinitions.Add(new RowDefinition { Height = new GridLength(1, GridUnitType.Star) });
 
             TapGestureRecognizer tapRecognizerUserName = new TapGestureRecognizer();
             tapRecognizerUserName.Tapped += TapGestureRecognizer_Tapped;
@@ -281,7 +281,7 @@ namespace AlviVio.ViewModels
             voterImage.GestureRecognizers.Add(tapRecognizerUserName);
 
             frameVoterImage.Content = voterImage;
-            gird.Children.Add(frameVoterImage, 0, 0);
+            grid.Children.Add(frameVoterImage, 0, 0);
 
             StackLayout history = new StackLayout()
             {
@@ -309,10 +309,10 @@ namespace AlviVio.ViewModels
 
             history.Children.Add(voteDate);
 
-            gird.Children.Add(history, 1, 0);
+            grid.Children.Add(history, 1, 0);
 
 
-            framecontainer.Content = gird;
+            framecontainer.Content = grid;
 
             return framecontainer;
         }
