@@ -437,12 +437,12 @@ namespace AlviVio.CustomPages
                 {
                     if (AccountHelper.IsUserAuthenticated)
                     {
-                        // Signed in: the user's unread count; otherwise the count for scope 1.
+                        // Signed in: the user's unread count; otherwise the count of public notifications.
                         counterNotification = await ContestNotificationServiceAsync.GetUnreadNotificationsCountByUserID(AccountHelper.CurrentUser.PKID);
                     }
                     else
                     {
-                        counterNotification = await ContestNotificationServiceAsync.GetAllNotificationsCountByScope(1);
+                        counterNotification = await ContestNotificationServiceAsync.GetAllNotificationsCountByScope((int)AlviVioProps.Enum.NotificationScope.Public);
                     }
                     
                     // Badge text: 0 gives no text, 1 to 9 show the digit, and 12 shows "9+".

@@ -111,8 +111,8 @@ namespace AlviVio.ViewModels
                     }
                     else
                     {
-                        // Guests receive only notifications of scope 1, none tied to a user.
-                        notificationDTOs = await ContestNotificationServiceAsync.GetAllNotificationsByScope(1, 10, 0);
+                        // Guests receive only public notifications, none tied to a user.
+                        notificationDTOs = await ContestNotificationServiceAsync.GetAllNotificationsByScope((int)AlviVioProps.Enum.NotificationScope.Public, 10, 0);
                     }
 
                     // The skip count is 0 because this is the first page, so ListCount ends up

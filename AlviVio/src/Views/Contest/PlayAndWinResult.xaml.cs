@@ -1,4 +1,5 @@
 using AlviVio.Common;
+using AlviVio.Enum;
 using AlviVio.Models;
 using AlviVio.Services;
 using AlviVio.ViewModels;
@@ -65,7 +66,7 @@ namespace AlviVio.Views.Contest
                         {
                             UserID = AccountHelper.CurrentUser.PKID,
                             RewardVotes = RewardVotes,
-                            RewardType = 1
+                            RewardType = (short)ContestEnum.GameRewardType.VOTE
                         });
                         CacheHelper.NotificationCount = null;
                         await DisplayAlert(Translation.GetString("Global_Success"), Translation.GetString("RedeemVoteSuccess_PageTitle"), "OK");
