@@ -38,75 +38,75 @@ namespace AlviVio.Views.Account
         {
             try
             {
-            if (facebookUser != null && !string.IsNullOrWhiteSpace(facebookUser.Id))
-            {
-                //Exceutes When Facebook Authentication is Successful
-                var authenticatedUser = await UserAccountAsync.GetUserAccountByUniqueIdentifier(facebookUser.Id);
-                var serverDateTime = await ContestFrameWorkServiceAsync.GetDateTimeUTCNow();
-                if (authenticatedUser == null)
+                if (facebookUser != null && !string.IsNullOrWhiteSpace(facebookUser.Id))
                 {
-                    authenticatedUser = new FendeVik.UserAccountDTO();
-                    authenticatedUser.UniqueIdentifier = facebookUser.Id;
-                    authenticatedUser.Email = facebookUser.Email;
-                    authenticatedUser.FirstName = facebookUser.FirstName;
-                    authenticatedUser.Role = "User";
-                    authenticatedUser.Active = true;
-                    authenticatedUser.Verified = true;
-                    authenticatedUser.LoginProvider = "Facebook";
-                    authenticatedUser.RegisteredOn = serverDateTime;
-                    authenticatedUser.EmailVerified = false;
-                    try
+                    //Exceutes When Facebook Authentication is Successful
+                    var authenticatedUser = await UserAccountAsync.GetUserAccountByUniqueIdentifier(facebookUser.Id);
+                    var serverDateTime = await ContestFrameWorkServiceAsync.GetDateTimeUTCNow();
+                    if (authenticatedUser == null)
                     {
-                        var uploadedUrl = await ContestFileServiceAsync.UploadFile(ImageHelper.GetImageBytesFromURL(new Uri("https://graph.facebook.com/" + facebookUser.Id + "/picture?type=large")), int.MinValue);
-                        authenticatedUser.ProfileImagePath = uploadedUrl;
-                    }
-                    catch (Exception x)
-                    {
-                        ExceptionHelper.LogException(x);
-                    }
-                    await UserAccountAsync.RegisterUser(authenticatedUser);
-                    authenticatedUser = await UserAccountAsync.GetUserAccountByUniqueIdentifier(facebookUser.Id);
-                }
-                if (authenticatedUser != null)
-                {
-                    //Store User Session Object in Variable
-                    AccountHelper.SetLoggedInUser(authenticatedUser);
-                    // Code for assigning game rewards on login
-                    try
-                    {
-                        if (Xamarin.Forms.Application.Current.Properties.ContainsKey("RewardVotes") && Xamarin.Forms.Application.Current.Properties["RewardVotes"] != null)
+                        authenticatedUser = new FendeVik.UserAccountDTO();
+                        authenticatedUser.UniqueIdentifier = facebookUser.Id;
+                        authenticatedUser.Email = facebookUser.Email;
+                        authenticatedUser.FirstName = facebookUser.FirstName;
+                        authenticatedUser.Role = "User";
+                        authenticatedUser.Active = true;
+                        authenticatedUser.Verified = true;
+                        authenticatedUser.LoginProvider = "Facebook";
+                        authenticatedUser.RegisteredOn = serverDateTime;
+                        authenticatedUser.EmailVerified = false;
+                        try
                         {
-                            FendeVik.UserGameRewardDTO userGameRewardsByUserID = await ContestGameServiceAsync.GetUserGameRewardsByUserID(authenticatedUser.PKID);
-                            if (userGameRewardsByUserID == null || userGameRewardsByUserID != null && userGameRewardsByUserID.PKID <= 0)
-                            {
-                                await ContestGameServiceAsync.AssignRewards(new FendeVik.AssignRewardDTO()
-                                {
-                                    UserID = authenticatedUser.PKID,
-                                    RewardVotes = Convert.ToInt32(Xamarin.Forms.Application.Current.Properties["RewardVotes"]),
-                                    RewardType = (short)ContestEnum.GameRewardType.VOTE
-                                });
-                            }
-                            Xamarin.Forms.Application.Current.Properties.Remove("RewardVotes");
+                            var uploadedUrl = await ContestFileServiceAsync.UploadFile(ImageHelper.GetImageBytesFromURL(new Uri("https://graph.facebook.com/" + facebookUser.Id + "/picture?type=large")), int.MinValue);
+                            authenticatedUser.ProfileImagePath = uploadedUrl;
                         }
+                        catch (Exception x)
+                        {
+                            ExceptionHelper.LogException(x);
+                        }
+                        await UserAccountAsync.RegisterUser(authenticatedUser);
+                        authenticatedUser = await UserAccountAsync.GetUserAccountByUniqueIdentifier(facebookUser.Id);
                     }
-                   catch(Exception ex)
+                    if (authenticatedUser != null)
                     {
-                        ExceptionHelper.LogException(ex);
+                        //Store User Session Object in Variable
+                        AccountHelper.SetLoggedInUser(authenticatedUser);
+                        // Code for assigning game rewards on login
+                        try
+                        {
+                            if (Xamarin.Forms.Application.Current.Properties.ContainsKey("RewardVotes") && Xamarin.Forms.Application.Current.Properties["RewardVotes"] != null)
+                            {
+                                FendeVik.UserGameRewardDTO userGameRewardsByUserID = await ContestGameServiceAsync.GetUserGameRewardsByUserID(authenticatedUser.PKID);
+                                if (userGameRewardsByUserID == null || userGameRewardsByUserID != null && userGameRewardsByUserID.PKID <= 0)
+                                {
+                                    await ContestGameServiceAsync.AssignRewards(new FendeVik.AssignRewardDTO()
+                                    {
+                                        UserID = authenticatedUser.PKID,
+                                        RewardVotes = Convert.ToInt32(Xamarin.Forms.Application.Current.Properties["RewardVotes"]),
+                                        RewardType = (short)ContestEnum.GameRewardType.VOTE
+                                    });
+                                }
+                                Xamarin.Forms.Application.Current.Properties.Remove("RewardVotes");
+                            }
+                        }
+                       catch(Exception ex)
+                        {
+                            ExceptionHelper.LogException(ex);
+                        }
+                        if (navigationPage == null)
+                        {
+                            navigationPage = new global::AlviVio.Views.HomePage();
+                        }
+                        MainPage mainPage = new MainPage() { Detail = new NavigationPage(navigationPage) };
+                        Xamarin.Forms.Application.Current.MainPage = mainPage;
                     }
-                    if (navigationPage == null)
-                    {
-                        navigationPage = new global::AlviVio.Views.HomePage();
-                    }
-                    MainPage mainPage = new MainPage() { Detail = new NavigationPage(navigationPage) };
-                    Xamarin.Forms.Application.Current.MainPage = mainPage;
-                }
 
-            }
-            else
-            {
-                //Execute When User is not Authenticated
-                DependencyService.Get<IAppService>().ShowMessageShort("User is not authenticated");
-            }
+                }
+                else
+                {
+                    //Execute When User is not Authenticated
+                    DependencyService.Get<IAppService>().ShowMessageShort("User is not authenticated");
+                }
             }
             catch (Exception ex)
             {
@@ -128,78 +128,78 @@ namespace AlviVio.Views.Account
         {
             try
             {
-            if (googleUser != null && !string.IsNullOrWhiteSpace(googleUser.Email))
-            {
-                //Exceutes When Google Authentication is Successful
-                var authenticatedUser = await UserAccountAsync.GetUserAccountByEmailOrMobile(googleUser.Email, null, "Google");
-                var serverDateTime = await ContestFrameWorkServiceAsync.GetDateTimeUTCNow();
-                if (authenticatedUser == null)
+                if (googleUser != null && !string.IsNullOrWhiteSpace(googleUser.Email))
                 {
-                    authenticatedUser = new FendeVik.UserAccountDTO();
-                    authenticatedUser.Email = googleUser.Email;
-                    authenticatedUser.FirstName = googleUser.Name;
-                    authenticatedUser.Role = "User";
-                    authenticatedUser.Active = true;
-                    authenticatedUser.Verified = true;
-                    authenticatedUser.LoginProvider = "Google";
-                    authenticatedUser.RegisteredOn = serverDateTime;
-                    authenticatedUser.EmailVerified = true;
-                    try
+                    //Exceutes When Google Authentication is Successful
+                    var authenticatedUser = await UserAccountAsync.GetUserAccountByEmailOrMobile(googleUser.Email, null, "Google");
+                    var serverDateTime = await ContestFrameWorkServiceAsync.GetDateTimeUTCNow();
+                    if (authenticatedUser == null)
                     {
-                        if (googleUser.Picture != null)
+                        authenticatedUser = new FendeVik.UserAccountDTO();
+                        authenticatedUser.Email = googleUser.Email;
+                        authenticatedUser.FirstName = googleUser.Name;
+                        authenticatedUser.Role = "User";
+                        authenticatedUser.Active = true;
+                        authenticatedUser.Verified = true;
+                        authenticatedUser.LoginProvider = "Google";
+                        authenticatedUser.RegisteredOn = serverDateTime;
+                        authenticatedUser.EmailVerified = true;
+                        try
                         {
-                            var uploadedUrl = await ContestFileServiceAsync.UploadFile(ImageHelper.GetImageBytesFromURL(googleUser.Picture), int.MinValue);
-                            authenticatedUser.ProfileImagePath = uploadedUrl;
-                        }
-                    }
-                    catch (Exception x)
-                    {
-                        ExceptionHelper.LogException(x);
-                    }
-                    await UserAccountAsync.RegisterUser(authenticatedUser);
-                    authenticatedUser = await UserAccountAsync.GetUserAccountByEmailOrMobile(googleUser.Email, null, "Google");
-                }
-
-                if (authenticatedUser != null)
-                {
-                    //Store User Session Object in Variable
-                    AccountHelper.SetLoggedInUser(authenticatedUser);
-                    // Code for assigning game rewards on login
-                    try
-                    {
-                        if (Xamarin.Forms.Application.Current.Properties.ContainsKey("RewardVotes") && Xamarin.Forms.Application.Current.Properties["RewardVotes"] != null)
-                        {
-                            var userGameRewardsByUserID = await ContestGameServiceAsync.GetUserGameRewardsByUserID(authenticatedUser.PKID);
-                            if (userGameRewardsByUserID == null || userGameRewardsByUserID != null && userGameRewardsByUserID.PKID <= 0)
+                            if (googleUser.Picture != null)
                             {
-                                await ContestGameServiceAsync.AssignRewards(new FendeVik.AssignRewardDTO()
-                                {
-                                    UserID = authenticatedUser.PKID,
-                                    RewardVotes = Convert.ToInt32(Xamarin.Forms.Application.Current.Properties["RewardVotes"]),
-                                    RewardType = (short)ContestEnum.GameRewardType.VOTE
-                                });
+                                var uploadedUrl = await ContestFileServiceAsync.UploadFile(ImageHelper.GetImageBytesFromURL(googleUser.Picture), int.MinValue);
+                                authenticatedUser.ProfileImagePath = uploadedUrl;
                             }
-                            Xamarin.Forms.Application.Current.Properties.Remove("RewardVotes");
                         }
+                        catch (Exception x)
+                        {
+                            ExceptionHelper.LogException(x);
+                        }
+                        await UserAccountAsync.RegisterUser(authenticatedUser);
+                        authenticatedUser = await UserAccountAsync.GetUserAccountByEmailOrMobile(googleUser.Email, null, "Google");
                     }
-                    catch(Exception ex)
-                    {
-                        ExceptionHelper.LogException(ex);
-                    }
-                    if (navigationPage == null)
-                    {
-                        navigationPage = new global::AlviVio.Views.HomePage();
-                    }
-                    MainPage mainPage = new MainPage() { Detail = new NavigationPage(navigationPage) };
-                    Xamarin.Forms.Application.Current.MainPage = mainPage;
-                }
 
-            }
-            else
-            {
-                //Execute When User is not Authenticated
-                DependencyService.Get<IAppService>().ShowMessageShort("User is not authenticated");
-            }
+                    if (authenticatedUser != null)
+                    {
+                        //Store User Session Object in Variable
+                        AccountHelper.SetLoggedInUser(authenticatedUser);
+                        // Code for assigning game rewards on login
+                        try
+                        {
+                            if (Xamarin.Forms.Application.Current.Properties.ContainsKey("RewardVotes") && Xamarin.Forms.Application.Current.Properties["RewardVotes"] != null)
+                            {
+                                var userGameRewardsByUserID = await ContestGameServiceAsync.GetUserGameRewardsByUserID(authenticatedUser.PKID);
+                                if (userGameRewardsByUserID == null || userGameRewardsByUserID != null && userGameRewardsByUserID.PKID <= 0)
+                                {
+                                    await ContestGameServiceAsync.AssignRewards(new FendeVik.AssignRewardDTO()
+                                    {
+                                        UserID = authenticatedUser.PKID,
+                                        RewardVotes = Convert.ToInt32(Xamarin.Forms.Application.Current.Properties["RewardVotes"]),
+                                        RewardType = (short)ContestEnum.GameRewardType.VOTE
+                                    });
+                                }
+                                Xamarin.Forms.Application.Current.Properties.Remove("RewardVotes");
+                            }
+                        }
+                        catch(Exception ex)
+                        {
+                            ExceptionHelper.LogException(ex);
+                        }
+                        if (navigationPage == null)
+                        {
+                            navigationPage = new global::AlviVio.Views.HomePage();
+                        }
+                        MainPage mainPage = new MainPage() { Detail = new NavigationPage(navigationPage) };
+                        Xamarin.Forms.Application.Current.MainPage = mainPage;
+                    }
+
+                }
+                else
+                {
+                    //Execute When User is not Authenticated
+                    DependencyService.Get<IAppService>().ShowMessageShort("User is not authenticated");
+                }
             }
             catch (Exception ex)
             {
