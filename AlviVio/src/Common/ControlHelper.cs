@@ -21,28 +21,19 @@ namespace AlviVio.Common
         public static void SetContestTimer(StackLayout contestContainer)
         {
             object token = new object();
-            lock (contestTimers)
-            {
-                contestTimers.Remove(contestContainer);
-                contestTimers.Add(contestContainer, token);
-            }
+            contestTimers.Remove(contestContainer);
+            contestTimers.Add(contestContainer, token);
             bool wasAttached = false;
             Device.StartTimer(TimeSpan.FromSeconds(0.01666666753590107), () =>
             {
                 object current;
-                lock (contestTimers)
-                {
-                    if (!contestTimers.TryGetValue(contestContainer, out current) || current != token)
-                        return false;
-                }
+                if (!contestTimers.TryGetValue(contestContainer, out current) || current != token)
+                    return false;
                 if (IsAttached(contestContainer))
                     wasAttached = true;
                 else if (wasAttached)
                 {
-                    lock (contestTimers)
-                    {
-                        contestTimers.Remove(contestContainer);
-                    }
+                    contestTimers.Remove(contestContainer);
                     return false;
                 }
                 foreach (View element in contestContainer.Children)
