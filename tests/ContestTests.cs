@@ -138,7 +138,6 @@ namespace Tests
             var texts = AppSession.Data(d => keys.ToDictionary(k => k, k => d.Texts[1][k]));
             int contestID = AppSession.Data(d => d.Contests.First(c => c.ContestType == contestType).PKID);
             await AppSession.StartAsync();
-            Participate.imageArray = null;
             await AppSession.OpenAsync(() => new Participate(contestID, contestType));
             if (pick) await PickFirstChoices();
             var entry = (await Screen.ItemsAsync()).First(i => i.Kind == "entry");
@@ -147,6 +146,29 @@ namespace Tests
             string screen = await Screen.TextAsync();
             Assert.Equal(errors.Split(' ', StringSplitOptions.RemoveEmptyEntries), keys.Where(k => screen.Contains(texts[k])));
             Assert.Contains(await Loop.Run(() => Translation.GetString("ContestParticipate_PhotoValidationIsRequired")), screen);
+        }
+
+        [Fact]
+        public async Task APhotoChosenOnAnEntryFormLeftUnsentIsNotOnTheNextForm()
+        {
+            string picture = Path.Combine(Path.GetTempPath(), AppSession.Unique("photo ") + ".png");
+            using (var bitmap = new SKBitmap(300, 200))
+            using (var file = File.Create(picture)) { bitmap.Erase(SKColors.Coral); bitmap.Encode(file, SKEncodedImageFormat.Png, 100); }
+            Environment.SetEnvironmentVariable("ALVIVIO_PICTURE", picture);
+            try
+            {
+                int contestID = AppSession.Data(d => d.Contests.First(c => c.ContestType == 2).PKID);
+                await AppSession.StartAsync();
+                await AppSession.OpenAsync(() => new Participate(contestID, 2));
+                await Screen.TapAsync("Choose photo");
+                await Screen.WaitForPageAsync<ImageEdit>();
+                await Screen.TapAsync("Save");
+                await Screen.WaitForPageAsync<Participate>();
+                await AppSession.OpenAsync(() => new Participate(contestID, 2));
+                await Screen.TapAsync("Submit entry");
+                Assert.Contains(await Loop.Run(() => Translation.GetString("ContestParticipate_PhotoValidationIsRequired")), await Screen.TextAsync());
+            }
+            finally { Environment.SetEnvironmentVariable("ALVIVIO_PICTURE", null); File.Delete(picture); }
         }
 
         /// <summary>The phase shown on a contest card follows its dates by the server's time; an end equal to now is still open.</summary>

@@ -122,8 +122,7 @@ namespace AlviVio.Views.Contest
                         participant.ProfileImagePath = path;
 
                         int participantID = await ContestServiceAsync.RegisterParticipant(participant);
-                        // Clears the shared static photo so a later Participate page does not
-                        // start with this entry's image.
+                        // Clears this entry's photo once it is registered.
                         imageArray = null;
                         EmailServiceAsync.SendMailToUserByParticipantIDAndMailType(participantID, 2);
                         await ContestGameServiceAsync.InsertUserReferralRequest(AccountHelper.CurrentUser.PKID);
@@ -183,10 +182,9 @@ namespace AlviVio.Views.Contest
         }
 
         /// <summary>
-        /// This field is static, so every Participate instance shares it. It keeps its value after
-        /// the page closes until it is set to null after registration.
+        /// Each Participate page keeps its own photo, so a page opened later starts without one.
         /// </summary>
-        public static byte[] imageArray;
+        public byte[] imageArray;
         public void SetImage(byte[] byteArray)
         {
             imageArray = byteArray;
