@@ -152,6 +152,29 @@ namespace Tests
             Assert.Equal("Olivia Brown voted for Olivia Brown", screen.Split('\n').First(l => l.Contains(" voted for ")).Trim());
         }
 
+        /// <summary>Over more than a month a day of the month comes round twice; each of the two days shows its own votes.</summary>
+        [Fact]
+        public async Task AVoteReportLongerThanAMonthShowsEachDaysOwnVotes()
+        {
+            var (entry, days) = Data(d =>
+            {
+                var c = new ContestDTO { PKID = Store.NextID(d.Contests, x => x.PKID), ContestName = "Long Vote Report Contest", ContestType = 2, Active = false,
+                    ParticipationStartDate = d.Now.AddDays(-60), ParticipationEndDate = d.Now.AddDays(-30), VotingStartDate = d.Now.AddDays(-60), VotingEndDate = d.Now.AddDays(-20) };
+                var p = new ParticipantDTO { PKID = Store.NextID(d.Participants, x => x.PKID), ContestID = c.PKID, UserID = 1, ParticipantName = "Long Report", ParticipationDate = c.ParticipationStartDate, Active = true, ProfileImagePath = "entry_1.jpg" };
+                d.Contests.Add(c);
+                d.Participants.Add(p);
+                var dates = Enumerable.Range(0, 41).Select(i => p.ParticipationDate.Date.AddDays(i)).ToList();
+                var repeated = dates.First(x => x.AddMonths(1).Day == x.Day && dates.Contains(x.AddMonths(1)));
+                foreach (var time in new[] { repeated, repeated.AddMonths(1), repeated.AddMonths(1) })
+                    d.Votes.Add(new VoteHistoryDTO { PKID = Store.NextID(d.Votes, v => v.PKID), ParticipantID = p.PKID, VoterID = 2, VoteTime = time.AddHours(12), VotingDevice = 3 });
+                return (p, dates.Select(x => (day: x, votes: d.Votes.Count(v => v.ParticipantID == p.PKID && v.VoteTime?.Date == x))).ToList());
+            });
+            await AppSession.StartAsync();
+            await AppSession.OpenAsync(() => new VoteReport(entry.PKID));
+            string chart = "chart: " + string.Join(" | ", await Loop.Run(() => days.Select(x => $"{x.day.Day} {x.day:MMM} = {x.votes}").ToList()));
+            Assert.Contains(chart + "\n", await Screen.WaitForTextAsync("chart: "));
+        }
+
         [Fact]
         public async Task AGuestTappingVoteIsSentToLoginAndShareSendsTheEntrysAddress()
         {

@@ -185,6 +185,7 @@ namespace AlviVio.ViewModels
                             participationEndDate = ParticipantData.Contest.VotingEndDate;
 
                         List<Microcharts.Entry> entries = new List<Microcharts.Entry>();
+                        List<ParticipantVoteReportDTO> unusedReports = participantVoteReportDTOList.ToList();
 
                         // Days are compared by date only, so both end days are included. A start
                         // after the end gives no bars.
@@ -193,11 +194,15 @@ namespace AlviVio.ViewModels
                             int day = date.Day;
                             int voteCount = 0;
 
-                            // Reports are matched on day of month alone, and the first report with
-                            // that MonthDay gives the count. Days without a report show 0.
-                            var dayReports = participantVoteReportDTOList.Where(report => report.MonthDay == day);
+                            // Reports come oldest day first and are matched on day of month; each
+                            // is used once, so a day of month that comes round again in the next
+                            // month takes that month's report. Days without a report show 0.
+                            var dayReports = unusedReports.Where(report => report.MonthDay == day);
                             if (dayReports.Count() > 0)
+                            {
                                 voteCount = dayReports.FirstOrDefault().VoteCount.Value;
+                                unusedReports.Remove(dayReports.FirstOrDefault());
+                            }
 
                             // Month abbreviation follows the current culture.
                             var month = date.ToString("MMM");
