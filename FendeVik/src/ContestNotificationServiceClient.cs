@@ -158,8 +158,8 @@ namespace FendeVik {
 
         public ContestNotificationServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
                 base(binding, remoteAddress) {
-            this.ClientCredentials.UserName.UserName = "service-user";
-            this.ClientCredentials.UserName.Password = "PASSWORD_PLACEHOLDER";
+            this.ClientCredentials.UserName.UserName = System.Environment.GetEnvironmentVariable("ALVIVIO_NOTIFICATION_SERVICE_USER");
+            this.ClientCredentials.UserName.Password = System.Environment.GetEnvironmentVariable("ALVIVIO_NOTIFICATION_SERVICE_PASSWORD");
         }
 
         public System.Net.CookieContainer CookieContainer {
