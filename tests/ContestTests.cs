@@ -17,6 +17,17 @@ namespace Tests
                 if (item.Kind == "picker") { await Screen.WaitForTextAsync("{0 "); await Screen.PickAsync(item.Number.ToString(), "0"); }
         }
 
+        /// <summary>Runs the steps with the picture picker returning a new PNG of that size.</summary>
+        static async Task WithPictureAsync(int width, int height, Func<Task> steps)
+        {
+            string picture = Path.Combine(Path.GetTempPath(), AppSession.Unique("photo ") + ".png");
+            using (var bitmap = new SKBitmap(width, height))
+            using (var file = File.Create(picture)) { bitmap.Erase(SKColors.Coral); bitmap.Encode(file, SKEncodedImageFormat.Png, 100); }
+            Environment.SetEnvironmentVariable("ALVIVIO_PICTURE", picture);
+            try { await steps(); }
+            finally { Environment.SetEnvironmentVariable("ALVIVIO_PICTURE", null); File.Delete(picture); }
+        }
+
         [Fact]
         public async Task ParticipateAndContestsFromTheMenuShowOpenUpcomingAndPastContests()
         {
@@ -65,11 +76,7 @@ namespace Tests
                 new Backend.ContestGameService(d).AssignRewards(new AssignRewardDTO { UserID = u.PKID, RewardVotes = 50, RewardType = 2, ReferralUserID = 1 });
                 return u.PKID;
             });
-            string picture = Path.Combine(Path.GetTempPath(), name + ".png");
-            using (var bitmap = new SKBitmap(1200, 800))
-            using (var file = File.Create(picture)) { bitmap.Erase(SKColors.Coral); bitmap.Encode(file, SKEncodedImageFormat.Png, 100); }
-            Environment.SetEnvironmentVariable("ALVIVIO_PICTURE", picture);
-            try
+            await WithPictureAsync(1200, 800, async () =>
             {
                 await AppSession.StartAsync(user);
                 await Screen.WaitForTextAsync("Enter the contest");
@@ -84,8 +91,7 @@ namespace Tests
                 await Screen.TapAsync("Submit entry");
                 await Screen.WaitForPageAsync<MyEntry>(TimeSpan.FromSeconds(30));
                 await Screen.WaitForTextAsync(name);
-            }
-            finally { Environment.SetEnvironmentVariable("ALVIVIO_PICTURE", null); File.Delete(picture); }
+            });
             var entry = AppSession.Data(d => d.Participants.Single(p => p.ParticipantName == name));
             Assert.Equal(user, entry.UserID);
             Assert.Contains(AppSession.Data(d => d.Ranked(entry.ContestID)), p => p.PKID == entry.PKID);
@@ -151,11 +157,7 @@ namespace Tests
         [Fact]
         public async Task APhotoChosenOnAnEntryFormLeftUnsentIsNotOnTheNextForm()
         {
-            string picture = Path.Combine(Path.GetTempPath(), AppSession.Unique("photo ") + ".png");
-            using (var bitmap = new SKBitmap(300, 200))
-            using (var file = File.Create(picture)) { bitmap.Erase(SKColors.Coral); bitmap.Encode(file, SKEncodedImageFormat.Png, 100); }
-            Environment.SetEnvironmentVariable("ALVIVIO_PICTURE", picture);
-            try
+            await WithPictureAsync(300, 200, async () =>
             {
                 int contestID = AppSession.Data(d => d.Contests.First(c => c.ContestType == 2).PKID);
                 await AppSession.StartAsync();
@@ -167,8 +169,7 @@ namespace Tests
                 await AppSession.OpenAsync(() => new Participate(contestID, 2));
                 await Screen.TapAsync("Submit entry");
                 Assert.Contains(await Loop.Run(() => Translation.GetString("ContestParticipate_PhotoValidationIsRequired")), await Screen.TextAsync());
-            }
-            finally { Environment.SetEnvironmentVariable("ALVIVIO_PICTURE", null); File.Delete(picture); }
+            });
         }
 
         /// <summary>The phase shown on a contest card follows its dates by the server's time; an end equal to now is still open.</summary>
